@@ -1,4 +1,4 @@
-using LibApiSOLBEMEX.Api.NoAuth;
+using LibApiSOLBEMEX.Client.Common;
 
 namespace LibApiSOLBEMEX.Api.Auth
 {
@@ -481,7 +481,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         /// <returns>ApiResponse of Object(void)</returns>
         public Client.Common.ApiResponse<object> ResetpasswordPostWithHttpInfo(LibApiSOLBEMEX.Model.Auth.Resetpassword body, int? xApiVersion, string xApiKey)
         {
-            var call = PrepareCall("/resetpassword", null, xApiVersion, xApiKey, false, true);
+            var call = PrepareCall("/resetpassword", body, xApiVersion, xApiKey, false, true);
             RestSharp.IRestResponse localVarResponse = (RestSharp.IRestResponse)Configuration.ApiClient.CallApi(call);
             // Typed as object, with the last flag false, like logout, because a successful call
             // returns no content.
@@ -506,7 +506,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         /// <returns>Task of ApiResponse</returns>
         public async System.Threading.Tasks.Task<Client.Common.ApiResponse<object>> ResetpasswordPostAsyncWithHttpInfo(LibApiSOLBEMEX.Model.Auth.Resetpassword body, int? xApiVersion, string xApiKey)
         {
-            var call = PrepareCall("/resetpassword", null, xApiVersion, xApiKey, false, true);
+            var call = PrepareCall("/resetpassword", body, xApiVersion, xApiKey, false, true);
             RestSharp.IRestResponse localVarResponse = (RestSharp.IRestResponse)await Configuration.ApiClient.CallApiAsync(call);
 
             // Same typing and flag as the blocking ResetpasswordPostWithHttpInfo.
@@ -527,13 +527,12 @@ namespace LibApiSOLBEMEX.Api.Auth
         /// <returns>ApiResponse of UserEsta</returns>
         public Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.UserEsta> ValidateresetpasswordPostWithHttpInfo(LibApiSOLBEMEX.Model.Auth.Validateresetpassword body, int? xApiVersion, string xApiKey)
         {
-            var call = PrepareCall("/validateresetpassword", null, xApiVersion, xApiKey, false, true);
+            var call = PrepareCall("/validateresetpassword", body, xApiVersion, xApiKey, false, true);
             RestSharp.IRestResponse localVarResponse = (RestSharp.IRestResponse)Configuration.ApiClient.CallApi(call);
             
 
-            // The return type is UserEsta, yet MakeResponse is passed false here, as it is for the
-            // no-content routes. Keep the async form in step if this changes.
-            return MakeResponse<LibApiSOLBEMEX.Model.Auth.UserEsta>(localVarResponse, "ValidateresetpasswordPost", false);
+            // The UserEsta body is read into Data. Keep the async form in step if this changes.
+            return MakeResponse<LibApiSOLBEMEX.Model.Auth.UserEsta>(localVarResponse, "ValidateresetpasswordPost", true);
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -550,11 +549,11 @@ namespace LibApiSOLBEMEX.Api.Auth
         /// <returns>Task of ApiResponse (UserEsta)</returns>
         public async System.Threading.Tasks.Task<Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.UserEsta>> ValidateresetpasswordPostAsyncWithHttpInfo(LibApiSOLBEMEX.Model.Auth.Validateresetpassword body, int? xApiVersion, string xApiKey)
         {
-            var call = PrepareCall("/validateresetpassword", null, xApiVersion, xApiKey, false, true);
+            var call = PrepareCall("/validateresetpassword", body, xApiVersion, xApiKey, false, true);
             RestSharp.IRestResponse localVarResponse = (RestSharp.IRestResponse)await Configuration.ApiClient.CallApiAsync(call);
 
             // Keep the flag identical to the blocking ValidateresetpasswordPostWithHttpInfo.
-            return MakeResponse<LibApiSOLBEMEX.Model.Auth.UserEsta>(localVarResponse, "ValidateresetpasswordPost", false);
+            return MakeResponse<LibApiSOLBEMEX.Model.Auth.UserEsta>(localVarResponse, "ValidateresetpasswordPost", true);
         }
     }
 }
