@@ -13,7 +13,7 @@ namespace StandIn
             app.Route(store, "/auth/botlogin", false, (body, ctx) =>
             {
                 Check(bot, body);
-                store.OpenSession(ctx, new JsonObject { ["account"] = "Bot" });
+                store.OpenSession(ctx, new JsonObject { ["account"] = "Bot", ["esta_id"] = bot["EstaId"]?.DeepClone() });
                 return new JsonObject { ["app_id"] = bot["AppId"]?.DeepClone(), ["app_name"] = bot["AppName"]?.DeepClone() };
             });
             app.Route(store, "/auth/login", false, (body, ctx) =>

@@ -6,7 +6,8 @@ namespace StandIn
     /// <summary>
     /// Tables of JSON records, named by their wire names (par_id, staf_email...), started from
     /// seed.json; the accounts and the API key come from settings.json. The admin, exch and
-    /// internal routes share the "participants", "staffs" and "services" tables.
+    /// internal routes share the "participants", "staffs" and "services" tables (ids par_id,
+    /// staf_id and serv_id), each record holding the esta_id of its establishment.
     /// </summary>
     public class Store
     {
@@ -30,6 +31,12 @@ namespace StandIn
             var token = (string)ctx.Request.Headers["X-Auth-Token"];
             return token != null && Sessions.TryGetValue(token, out var session) ? session : null;
         }
+
+        /// <summary>
+        /// The establishment that the session works on: the account's own, or the one chosen by
+        /// botworkestablishement or changeestablishement.
+        /// </summary>
+        public int EstaId(HttpContext ctx) => (int)Session(ctx)["esta_id"];
 
         /// <summary>
         /// Opens a session for the account and sends its token in the X-Auth-Token header.
