@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace LibApiSOLBEMEX.Model.Admin
+{
+    /// <summary>
+    /// Troubles of an establishment.
+    /// </summary>
+    public class Troubles : List<TroublesInner>
+    {
+    }
+}
