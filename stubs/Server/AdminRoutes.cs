@@ -1,6 +1,5 @@
 // Stand-in of the care-facility back end: the /admin routes.
 using System.Globalization;
-using System.Text;
 using System.Text.Json.Nodes;
 
 namespace StandIn
@@ -9,19 +8,6 @@ namespace StandIn
     {
         public static void Map(WebApplication app, Store store)
         {
-            // The core hands a route only an object body; getfullreport's body is an array of ids,
-            // so it is wrapped here as {"ids": [...]} before the route reads it.
-            app.Use(async (ctx, next) =>
-            {
-                if (ctx.Request.Path == "/admin/getfullreport")
-                {
-                    var text = await new StreamReader(ctx.Request.Body).ReadToEndAsync();
-                    var ids = string.IsNullOrWhiteSpace(text) ? "[]" : text;
-                    ctx.Request.Body = new MemoryStream(Encoding.UTF8.GetBytes($"{{\"ids\":{ids}}}"));
-                }
-                await next();
-            });
-
             // Lists of the establishment; the *store routes apply the body's filter.
             foreach (var (name, table) in new[] { ("participants", "participants"), ("allparticipants", "participants"),
                 ("staffs", "staffs"), ("allstaffs", "staffs"), ("services", "services"), ("allservices", "services"),
@@ -117,7 +103,7 @@ namespace StandIn
             app.Route(store, "/admin/checkreportexist", true, (body, ctx) =>
                 store.Find("reports", "rep_id", body["rep_id"]) == null ? throw new StatusError(404, "No such report") : null);
             app.Route(store, "/admin/getfullreport", true, (body, ctx) =>
-                (body["ids"] as JsonArray)?.Select(id => store.Find("reports", "rep_id", id)).FirstOrDefault(r => r != null)?.DeepClone()
+                (body["list"] as JsonArray)?.Select(id => store.Find("reports", "rep_id", id)).FirstOrDefault(r => r != null)?.DeepClone()
                     ?? throw new StatusError(404, "No such report"));
         }
 

@@ -47,8 +47,8 @@ namespace StandIn
         /// <summary>
         /// Maps a POST route: the X-Api-Key header must match the settings, and where withToken is
         /// set the X-Auth-Token header must hold a token that a login issued; otherwise 401. The
-        /// handler gets the JSON body (an empty object when none is sent); its answer is written as
-        /// JSON, and null gives an empty answer.
+        /// handler gets the JSON body (an empty object when none is sent, an array under "list");
+        /// its answer is written as JSON, and null gives an empty answer.
         /// </summary>
         public static void Route(this WebApplication app, Store store, string path, bool withToken, Func<JsonObject, HttpContext, JsonNode> handler)
         {
@@ -63,7 +63,8 @@ namespace StandIn
                             throw new StatusError(401, "Wrong API key");
                         if (withToken && store.Session(ctx) == null)
                             throw new StatusError(401, "No valid token");
-                        var body = string.IsNullOrWhiteSpace(text) ? new JsonObject() : JsonNode.Parse(text) as JsonObject ?? new JsonObject();
+                        var sent = string.IsNullOrWhiteSpace(text) ? null : JsonNode.Parse(text);
+                        var body = sent as JsonObject ?? new JsonObject { ["list"] = sent };
                         var answer = handler(body, ctx);
                         return answer == null ? Results.Ok() : Results.Content(answer.ToJsonString(), "application/json");
                     }
