@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Net.Mail;
 using System.Threading.Tasks;
@@ -456,9 +455,7 @@ namespace LibApiSOLBEMEX.Api.Exch
             ParamsCall cparam = PrepareCall(localVarPath, body, xApiVersion, xApiKey, true, true);
             IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(cparam);
 
-            // The operation name passed here is cased differently from the one in the synchronous
-            // variant. Whatever MakeResponse does with it will see the two differently.
-            return this.MakeResponse<Services>(localVarResponse, "GetservicesPost", true);
+            return this.MakeResponse<Services>(localVarResponse, "GetServicesPost", true);
         }
 
         /// <summary>
