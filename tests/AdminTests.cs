@@ -177,7 +177,7 @@ namespace LibApiSOLBEMEX.Tests
         [Fact]
         public void Offers_AreListed()
         {
-            Assert.Equal("Essentiel", (string)((JObject)Api.GetoffersPost(V, K)[0])["off_name"]);
+            Assert.Equal("Essentiel", Api.GetoffersPost(V, K)[0].OffName);
         }
 
         [Fact]

@@ -73,7 +73,7 @@ namespace LibApiSOLBEMEX.Tests
             var staffs = new Internal(StandIn.LoggedIn()).GetStaffs(2);
 
             Assert.Equal(new int?[] { bernard, petit }, staffs.Select(s => s.StafId).Where(id => id == petit || id == bernard || id == other));
-            Assert.Equal("Infirmier", staffs.Single(s => s.StafId == petit).Jobs.Single().JobName);
+            Assert.Equal("Infirmier", staffs.Single(s => s.StafId == petit).Jobs.Single().Name);
         }
 
         [Fact]
@@ -145,7 +145,7 @@ namespace LibApiSOLBEMEX.Tests
 
             Assert.Equal("Jardinage", api.GetcustomactivitiesPost(new EstablishmentId(2), version, key).Single().ActName);
             Assert.Equal("Petit", api.GetlistaccessPost(new EstablishmentId(2), version, key).Single().StafLastname);
-            Assert.Equal(new[] { "Aide-soignant", "Infirmier", "Animateur" }, api.GetjobsPost(version, key).Select(j => j.JobName));
+            Assert.Equal(new[] { "Aide-soignant", "Infirmier", "Animateur" }, api.GetjobsPost(version, key).Select(j => j.Name));
             Assert.Equal(new[] { "Essentiel", "Premium" }, api.GetoffersPost(version, key).Select(o => o.OffName));
         }
     }

@@ -133,6 +133,9 @@ namespace StandIn
                 store.Table(table).Add(kept = new JsonObject { [idField] = store.NextId(table, idField) });
             Store.Merge(kept, body, idField);
             kept["esta_id"] = esta;
+            // Staff come with staf_mail here; the admin and internal lists read staf_email.
+            if (kept["staf_mail"] != null)
+                kept["staf_email"] = Copy(kept["staf_mail"]);
             return new JsonObject { [idField] = Copy(kept[idField]), ["state"] = state };
         }
     }

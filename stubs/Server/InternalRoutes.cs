@@ -30,9 +30,9 @@ namespace StandIn
                 (store.Find("establishments", "esta_id", body["esta_id"]) ?? throw new StatusError(404, "Unknown establishment")).DeepClone());
             app.Route(store, "/internal/getestablishments", true, (body, ctx) =>
                 Answer(store.Rows("establishments").Where(e => !Same(e["esta_id"], body["esta_id"]))));
-            // Unassociated: linked to no connector in the "connectorestablishments" table.
+            // Unassociated: configured for no connector in the "estaconfs" table that the exch routes write.
             app.Route(store, "/internal/getunassociatedestablishments", true, (body, ctx) =>
-                Answer(store.Rows("establishments").Where(e => store.Find("connectorestablishments", "esta_id", e["esta_id"]) == null)));
+                Answer(store.Rows("establishments").Where(e => store.Find("estaconfs", "esta_id", e["esta_id"]) == null)));
             // The contracts that cover the establishment.
             app.Route(store, "/internal/getcontract", true, (body, ctx) =>
                 Answer(store.Rows("contracts").Where(c => c["establishments"].AsArray().Any(e => Same(e["esta_id"], body["esta_id"])))));

@@ -1,11 +1,9 @@
-using System.Collections.Generic;
-
 namespace LibApiSOLBEMEX.Model.Admin
 {
     /// <summary>
-    /// Offers, each read as a JSON object.
+    /// The offers; the same list as the internal one.
     /// </summary>
-    public class Offers : List<object>
+    public class Offers : Internal.AllOffers
     {
     }
 }

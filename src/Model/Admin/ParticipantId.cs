@@ -1,20 +1,12 @@
-using System;
-using System.Runtime.Serialization;
-
 namespace LibApiSOLBEMEX.Model.Admin
 {
     /// <summary>
-    /// The id of a participant that was set.
+    /// The id of a participant that was set; the same body as the internal participant id.
     /// </summary>
-    [DataContract]
-    public class ParticipantId
+    public class ParticipantId : Internal.ParticipantId
     {
-        public ParticipantId(int? parId = default)
+        public ParticipantId(int? parId = default) : base(parId)
         {
-            ParId = parId;
         }
-
-        [DataMember(Name="par_id", EmitDefaultValue=false)]
-        public int? ParId { get; set; }
     }
 }

@@ -1,20 +1,12 @@
-using System;
-using System.Runtime.Serialization;
-
 namespace LibApiSOLBEMEX.Model.Admin
 {
     /// <summary>
-    /// The id of a service that was set.
+    /// The id of a service that was set; the same body as the internal service id.
     /// </summary>
-    [DataContract]
-    public class Service
+    public class Service : Internal.ServiceId
     {
-        public Service(int? servId = default)
+        public Service(int? servId = default) : base(servId)
         {
-            ServId = servId;
         }
-
-        [DataMember(Name="serv_id", EmitDefaultValue=false)]
-        public int? ServId { get; set; }
     }
 }

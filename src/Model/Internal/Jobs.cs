@@ -1,13 +1,9 @@
-using System.Collections.Generic;
-using System.Runtime.Serialization;
-
 namespace LibApiSOLBEMEX.Model.Internal
 {
     /// <summary>
-    /// A list of jobs.
+    /// A list of jobs; the same list as the exchange one.
     /// </summary>
-    [DataContract]
-    public class Jobs : List<JobsInner>
+    public class Jobs : Exch.Jobs
     {
     }
 }
