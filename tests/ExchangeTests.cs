@@ -110,9 +110,9 @@ namespace LibApiSOLBEMEX.Tests
             Assert.Equal(trace.EecrId, exch.SetTrace(trace).EecrId);
             Assert.Equal(((int)TraceStatus.Partial).ToString(), Kept("traces", "eecr_id", trace.EecrId, "status"));
 
-            var conf = exch.SetConfiguration(new SetconfconnectorEstablishment(Cnt, 2, new { mode = "A" }));
-            Assert.Equal(conf.EecId, exch.SetConfiguration(new SetconfconnectorEstablishment(Cnt, 2, null, null, false)).EecId);
-            Assert.False(exch.GetConnectorConfigurations().EstaConfs.Single(e => e.EstaId == 2).IsEnable);
+            var conf = exch.SetConfiguration(new SetconfconnectorEstablishment(Cnt, 3, new { mode = "A" }));
+            Assert.Equal(conf.EecId, exch.SetConfiguration(new SetconfconnectorEstablishment(Cnt, 3, null, null, false)).EecId);
+            Assert.False(exch.GetConnectorConfigurations().EstaConfs.Single(e => e.EstaId == 3).IsEnable);
 
             Assert.Equal("INS", exch.SetConnecteur(new SetConfConnector(50, "Connecteur test")).State);
             Assert.Equal("UPD", exch.SetConnecteur(new SetConfConnector(50, "Connecteur renommé")).State);

@@ -530,15 +530,15 @@ namespace LibApiSOLBEMEX.Client
                 }
             };
 
-           var setData = new Setextservicewithtextid(ServId: null, 
-                ServLabel: referenceExterne.Label.ValueOrEmpty(), 
-                SoutId: null, 
-                ServUri: referenceExterne.Uri, 
-                ConId: ConnectorId, 
-                ServIsEnable: true,
-                ServRight: Options.Rights.ServRight,
-                Key: null,
-                EstaId: Establishment.EstaId);
+           var setData = new Setextservicewithtextid(servId: null, 
+                servName: referenceExterne.Label.ValueOrEmpty(), 
+                servPeriId: null, 
+                servExternalId: referenceExterne.Uri, 
+                cntId: ConnectorId, 
+                isEnable: true,
+                mask: Options.Rights.ServRight,
+                estaExternalId: null,
+                estaId: Establishment.EstaId);
 
             IdServStateUri id = Exchange.SetService(setData);
             if (id != null)
