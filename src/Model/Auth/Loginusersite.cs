@@ -1,23 +1,12 @@
-using System;
-using System.Runtime.Serialization;
-
 namespace LibApiSOLBEMEX.Model.Auth
 {
     /// <summary>
-    /// Credentials of a site user.
+    /// Credentials of a site user; the same body as the internal login.
     /// </summary>
-    [DataContract]
-    public class Loginusersite
+    public class Loginusersite : Internal.Login
     {
-        public Loginusersite(string login = default, string password = default)
+        public Loginusersite(string login = default, string password = default) : base(login, password)
         {
-            Login = login;
-            Password = password;
         }
-
-        [DataMember(Name="login", EmitDefaultValue=false)]
-        public string Login { get; set; }
-        [DataMember(Name="password", EmitDefaultValue=false)]
-        public string Password { get; set; }
     }
 }
