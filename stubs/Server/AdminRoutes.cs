@@ -12,7 +12,7 @@ namespace StandIn
             foreach (var (name, table) in new[] { ("participants", "participants"), ("allparticipants", "participants"),
                 ("staffs", "staffs"), ("allstaffs", "staffs"), ("services", "services"), ("allservices", "services"),
                 ("groups", "groups"), ("devices", "devices"), ("troubles", "troubles"), ("allaccess", "access") })
-                app.Route(store, $"/admin/get{name}", true, (body, ctx) => Copy(Of(store, table, body, ctx)));
+                app.Route(store, $"/admin/get{name}", true, (body, ctx) => Store.Answer(Of(store, table, body, ctx)));
             foreach (var (name, table) in new[] { ("allparticipants", "participants"), ("allstaffs", "staffs"),
                 ("services", "services"), ("groups", "groups"), ("troubles", "troubles") })
                 app.Route(store, $"/admin/get{name}store", true, (body, ctx) => Filter(body, Of(store, table, body, ctx)));
@@ -20,9 +20,9 @@ namespace StandIn
                 app.Route(store, $"/admin/get{name}", true, (body, ctx) =>
                     Filter(body, Of(store, "labels", body, ctx).Where(l => body["type"] == null || (string)l["lab_type"] == (string)body["type"])));
             foreach (var name in new[] { "offers", "roles", "permissions" })
-                app.Route(store, $"/admin/get{name}", true, (body, ctx) => Copy(store.Rows(name)));
+                app.Route(store, $"/admin/get{name}", true, (body, ctx) => Store.Answer(store.Rows(name)));
             app.Route(store, "/admin/getevents", true, (body, ctx) =>
-                Copy(Of(store, "events", body, ctx).Where(e => body["date"] == null || string.CompareOrdinal((string)e["evt_date"], (string)body["date"]) >= 0)));
+                Store.Answer(Of(store, "events", body, ctx).Where(e => body["date"] == null || string.CompareOrdinal((string)e["evt_date"], (string)body["date"]) >= 0)));
 
             app.Route(store, "/admin/setparticipant", true, (body, ctx) =>
                 Set(store, "participants", "par_id", Enabled(body, "services", "srv_id", "srv_is_enable"), ctx));
@@ -73,12 +73,12 @@ namespace StandIn
             app.Route(store, "/admin/getaccesspermissions", true, (body, ctx) =>
             {
                 var users = Of(store, "access", body, ctx).Select(a => (int?)a["staf_id"]).ToList();
-                return Copy(Of(store, "userspermissions", body, ctx).Where(p => users.Contains((int?)p["staf_id"])));
+                return Store.Answer(Of(store, "userspermissions", body, ctx).Where(p => users.Contains((int?)p["staf_id"])));
             });
             app.Route(store, "/admin/getuserspermissions", true, (body, ctx) =>
             {
                 var staffs = (body["staffs"] as JsonArray)?.Select(s => (int?)s).ToList();
-                return Copy(Of(store, "userspermissions", body, ctx).Where(p => staffs == null || staffs.Contains((int?)p["staf_id"])));
+                return Store.Answer(Of(store, "userspermissions", body, ctx).Where(p => staffs == null || staffs.Contains((int?)p["staf_id"])));
             });
 
             // The information of an establishment: its record with the fields of "establishmentinfos".
@@ -116,8 +116,6 @@ namespace StandIn
             return store.Rows(table).Where(r => (int?)r["esta_id"] == esta);
         }
 
-        static JsonArray Copy(IEnumerable<JsonObject> rows) => new JsonArray(rows.Select(r => (JsonNode)r.DeepClone()).ToArray());
-
         /// <summary>
         /// Keeps the rows holding the search text in a text field, sorts them on sort_column
         /// (numbers as numbers) in sort_order, then skips offset rows and takes limit (0: all).
@@ -137,7 +135,7 @@ namespace StandIn
             rows = rows.Skip((int?)body["offset"] ?? 0);
             if ((int?)body["limit"] is int limit && limit > 0)
                 rows = rows.Take(limit);
-            return Copy(rows);
+            return Store.Answer(rows);
         }
 
         static int Compare(JsonNode a, JsonNode b) =>

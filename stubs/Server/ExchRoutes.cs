@@ -17,7 +17,7 @@ namespace StandIn
             app.Route(store, "/exch/getallestablishments", true, (body, ctx) => store.Table("establishments").DeepClone());
             // The int-id and text-id lookups of an establishment share this path.
             app.Route(store, "/exch/getestablishmentfromexternalid", true, (body, ctx) => Esta(store, body["ext_esta_id"]).DeepClone());
-            app.Route(store, "/exch/getservices", true, (body, ctx) => Array(Services(store, body)));
+            app.Route(store, "/exch/getservices", true, (body, ctx) => Store.Answer(Services(store, body)));
             // The service flagged serv_is_default, else the establishment's first one; empty if none.
             app.Route(store, "/exch/GetDefaultService", true, (body, ctx) =>
                 (Services(store, body).FirstOrDefault(s => (bool?)s["serv_is_default"] == true) ?? Services(store, body).FirstOrDefault())?.DeepClone());
@@ -46,13 +46,13 @@ namespace StandIn
             {
                 var staff = Ext(store, "staffs", "ext_id", body["ext_id"]);
                 return new JsonArray(new JsonObject { ["staf_id"] = Copy(staff["staf_id"]), ["sest_id"] = Copy(staff["staf_id"]), ["sest_is_enable"] = Copy(staff["is_enable"]),
-                    ["connecteurs"] = Array(store.Rows("staffparams").Where(p => Same(p["sest_id"], staff["staf_id"]))) });
+                    ["connecteurs"] = Store.Answer(store.Rows("staffparams").Where(p => Same(p["sest_id"], staff["staf_id"]))) });
             });
             app.Route(store, "/exch/getparticipantconnectors", true, (body, ctx) =>
             {
                 var part = Ext(store, "participants", "ext_id", body["ext_id"]);
                 return new JsonArray(new JsonObject { ["par_id"] = Copy(part["par_id"]), ["pare_id"] = Copy(part["par_id"]), ["pare_is_enable"] = Copy(part["is_enable"]),
-                    ["connecteurs"] = Array(store.Rows("participantparams").Where(p => Same(p["pare_id"], part["par_id"]))) });
+                    ["connecteurs"] = Store.Answer(store.Rows("participantparams").Where(p => Same(p["pare_id"], part["par_id"]))) });
             });
             app.Route(store, "/exch/setstafparamconnector", true, (body, ctx) =>
                 new JsonObject { ["seec_id"] = Copy(store.Upsert("staffparams", "seec_id", body)["seec_id"]) });
@@ -92,8 +92,6 @@ namespace StandIn
 
         static JsonNode Copy(JsonNode node) => node?.DeepClone();
 
-        static JsonArray Array(IEnumerable<JsonObject> rows) => new JsonArray(rows.Select(r => (JsonNode)r.DeepClone()).ToArray());
-
         /// <summary>
         /// Whether two values are the same when read as text, so that 7 and "7" match.
         /// </summary>
@@ -111,11 +109,11 @@ namespace StandIn
 
         static IEnumerable<JsonObject> Services(Store store, JsonObject body) => store.Rows("services").Where(s => Same(s["esta_id"], body["esta_id"]));
 
-        static JsonArray Connectors(Store store, bool withConfs) => Array(store.Rows("connectors").Select(c =>
+        static JsonArray Connectors(Store store, bool withConfs) => Store.Answer(store.Rows("connectors").Select(c =>
         {
             var copy = c.DeepClone().AsObject();
             if (withConfs)
-                copy["esta_confs"] = Array(store.Rows("estaconfs").Where(e => Same(e["cnt_id"], c["cnt_id"])));
+                copy["esta_confs"] = Store.Answer(store.Rows("estaconfs").Where(e => Same(e["cnt_id"], c["cnt_id"])));
             return copy;
         }));
 

@@ -29,13 +29,13 @@ namespace StandIn
             app.Route(store, "/internal/getestablishment", true, (body, ctx) =>
                 (store.Find("establishments", "esta_id", body["esta_id"]) ?? throw new StatusError(404, "Unknown establishment")).DeepClone());
             app.Route(store, "/internal/getestablishments", true, (body, ctx) =>
-                Answer(store.Rows("establishments").Where(e => !Same(e["esta_id"], body["esta_id"]))));
+                Store.Answer(store.Rows("establishments").Where(e => !Same(e["esta_id"], body["esta_id"]))));
             // Unassociated: configured for no connector in the "estaconfs" table that the exch routes write.
             app.Route(store, "/internal/getunassociatedestablishments", true, (body, ctx) =>
-                Answer(store.Rows("establishments").Where(e => store.Find("estaconfs", "esta_id", e["esta_id"]) == null)));
+                Store.Answer(store.Rows("establishments").Where(e => store.Find("estaconfs", "esta_id", e["esta_id"]) == null)));
             // The contracts that cover the establishment.
             app.Route(store, "/internal/getcontract", true, (body, ctx) =>
-                Answer(store.Rows("contracts").Where(c => c["establishments"].AsArray().Any(e => Same(e["esta_id"], body["esta_id"])))));
+                Store.Answer(store.Rows("contracts").Where(c => c["establishments"].AsArray().Any(e => Same(e["esta_id"], body["esta_id"])))));
             app.Route(store, "/internal/getcustomactivities", true, (body, ctx) => OfEsta(store, "customactivities", body, r => r.DeepClone()));
             app.Route(store, "/internal/getjobs", true, (body, ctx) => store.Table("jobs").DeepClone());
             app.Route(store, "/internal/getoffers", true, (body, ctx) => store.Table("offers").DeepClone());
@@ -43,8 +43,6 @@ namespace StandIn
         }
 
         static bool Same(JsonNode a, JsonNode b) => a?.ToJsonString() == b?.ToJsonString();
-
-        static JsonArray Answer(IEnumerable<JsonNode> records) => new JsonArray(records.Select(r => r.DeepClone()).ToArray());
 
         /// <summary>
         /// The records of the body's establishment, each turned into its answer.

@@ -90,6 +90,11 @@ namespace StandIn
         }
 
         /// <summary>
+        /// A copy of the records, as a route answers them.
+        /// </summary>
+        public static JsonArray Answer(IEnumerable<JsonNode> records) => new JsonArray(records.Select(r => r.DeepClone()).ToArray());
+
+        /// <summary>
         /// Copies every field of record but the skipped ones onto kept.
         /// </summary>
         public static void Merge(JsonObject kept, JsonObject record, params string[] skipped)
