@@ -2,6 +2,7 @@
 // participants, services and places with their external id (ext_id, serv_external_id,
 // anp_external_id), compared as text so that the int-id and text-id routes share the records.
 // A record's link to its establishment (sest_id, pare_id) is its own id here.
+using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace StandIn
@@ -15,8 +16,10 @@ namespace StandIn
             app.Route(store, "/exch/getconnectors", true, (body, ctx) => Connectors(store, false));
             app.Route(store, "/exch/getjobs", true, (body, ctx) => store.Table("jobs").DeepClone());
             app.Route(store, "/exch/getallestablishments", true, (body, ctx) => store.Table("establishments").DeepClone());
-            // The int-id and text-id lookups of an establishment share this path.
-            app.Route(store, "/exch/getestablishmentfromexternalid", true, (body, ctx) => Esta(store, body["ext_esta_id"]).DeepClone());
+            // The int-id lookup takes a number only; the text-id lookup has a path of its own.
+            app.Route(store, "/exch/getestablishmentfromexternalid", true, (body, ctx) => body["ext_esta_id"]?.GetValueKind() == JsonValueKind.Number
+                ? Esta(store, body["ext_esta_id"]).DeepClone() : throw new StatusError(400, "ext_esta_id is not a number"));
+            app.Route(store, "/exch/getestablishmentfromexternalidwithtextid", true, (body, ctx) => Esta(store, body["ext_esta_id"]).DeepClone());
             app.Route(store, "/exch/getservices", true, (body, ctx) => Store.Answer(Services(store, body)));
             // The service flagged serv_is_default, else the establishment's first one; empty if none.
             app.Route(store, "/exch/GetDefaultService", true, (body, ctx) =>

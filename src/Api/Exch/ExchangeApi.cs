@@ -713,9 +713,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>ApiResponse of EstaId</returns>
         public ApiResponse<EstaId> GetestablishmentfromexternalidwithtextidPostWithHttpInfo(Getestablishmentfromexternalidwithtextid body, int? xApiVersion, string xApiKey)
         {
-            var localVarPath = "/getestablishmentfromexternalid";
-            // This posts to the same path as the plain external-id lookup. The service tells the
-            // two apart only by the serialized body.
+            var localVarPath = "/getestablishmentfromexternalidwithtextid";
             ParamsCall cparam = PrepareCall(localVarPath, body, xApiVersion, xApiKey, true, true);
 
             IRestResponse localVarResponse = (IRestResponse) Configuration.ApiClient.CallApi(cparam);
@@ -784,10 +782,9 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of ApiResponse (EstaId)</returns>
         public async System.Threading.Tasks.Task<ApiResponse<EstaId>> GetestablishmentfromexternalidwithtextidPostAsyncWithHttpInfo(Getestablishmentfromexternalidwithtextid body, int? xApiVersion, string xApiKey)
         {
-            var localVarPath = "/getestablishmentfromexternalid";
+            var localVarPath = "/getestablishmentfromexternalidwithtextid";
 
-            // Same shared path as the synchronous text-id variant. It must stay in step with the
-            // plain lookup's route.
+            // Same path as the synchronous text-id variant.
             ParamsCall cparam = PrepareCall(localVarPath, body, xApiVersion, xApiKey, true, true);
             IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(cparam);
 
