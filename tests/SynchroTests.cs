@@ -137,7 +137,8 @@ namespace LibApiSOLBEMEX.Tests
             var complement = new ComplementResident
             {
                 Childrens = 2,
-                Sante = new SanteComplement { Deaf = true, EvaluationsResultat = new List<EvaluationResultat> { new EvaluationResultat { Name = "GIR", Value = 3 } } },
+                Sante = new SanteComplement { Deaf = true, EvaluationsResultat = new List<EvaluationResultat> { new EvaluationResultat { Name = "GIR", Value = 3 },
+                    new EvaluationResultat { Name = "MMS", Value = 20 }, new EvaluationResultat { Name = "MMS", Value = 24 } } },
                 Devices = new DevicesComplement(),
                 Adresses = new List<AdresseComplement> { new AdresseComplement { City = "Tours", PostalCode = "37000" } }
             };
@@ -152,6 +153,7 @@ namespace LibApiSOLBEMEX.Tests
             Assert.Equal(mapping.GetMappingId(service.Uri), (int)kept["serv_id"]);
             Assert.Equal(1, (int)kept["esta_id"]);
             Assert.Equal(3, (int)kept["complement"]["sante"]["evals"]["resultats"]["GIR"]);
+            Assert.Equal(24, (int)kept["complement"]["sante"]["evals"]["resultats"]["MMS"]);
             Assert.Null(kept["complement"]["devices"]);
             Assert.Equal("Tours", (string)kept["complement"]["adresses"][0]["parha_city"]);
             Assert.Equal((int)kept["serv_id"], (int)Kept("participants", "ext_id", mapped.Resident.Uri)["serv_id"]);
@@ -223,6 +225,25 @@ namespace LibApiSOLBEMEX.Tests
             Assert.False(synchro.SyncLieux(new List<IReference> { new Ref(Uri(), "Salon") }));
             Assert.Equal("\t 1\t -> traitement Avec Erreur", synchro.CurrentSyncResult);
             Assert.Contains(Logs(), l => (string)l["level"] == "error" && (string)l["context"]["function"] == "SyncLieux");
+
+            // A service refused for its unknown connector makes SyncServices report an error.
+            synchro = Start();
+            App.CntData.Referentiels.ForEach(r => r.AddEnabled = true);
+            synchro.Context(Esta, 99, App.CntData);
+            string message = null;
+            synchro.SyncServices(new List<IReference> { new Ref(Uri(), "Buanderie " + Uri()) }, ref message);
+            Assert.NotNull(message);
+            Assert.Equal("\t 1\t -> traitement Avec Erreur", synchro.CurrentSyncResult);
+
+            // Both forms of SyncJob fail when the save fails, here on an expired session.
+            var stale = StandIn.LoggedIn();
+            var expired = new Synchro(new Exchange(stale), new Logger(Name, StandIn.LoggedIn()));
+            expired.Context(Esta, App.CntId.Value, App.CntData);
+            StandIn.Store.Sessions.Remove(stale.Token);
+            var job = new Mapped(new Ref(Uri(), "Lingère"), new InternalRef(1, "Aide-soignant"));
+            Assert.False(expired.SyncJob(job));
+            Assert.False(expired.SyncJob(new SetConfConnector(App.CntId, App.CntName, App.CntData, true), job));
+            Assert.DoesNotContain(Logs(), l => (string)l["context"]["function"] == "SyncJob" && (bool?)l["context"]["subject"]?["status"] == true);
         }
     }
 }

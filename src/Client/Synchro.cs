@@ -355,9 +355,8 @@ namespace LibApiSOLBEMEX.Client
                     };
                     foreach (var eval in resident.Complement.Sante.EvaluationsResultat)
                     {
-                        // Dictionary.Add throws ArgumentException on a duplicate evaluation name.
-                        // The ApiException handlers do not catch it, so it leaves SyncResident.
-                        result.Sante.ResultEval.Resultats.Add(eval.Name, eval.Value);
+                        // On a duplicate evaluation name the last result is kept.
+                        result.Sante.ResultEval.Resultats[eval.Name] = eval.Value;
                     }
                 }
             }
@@ -516,8 +515,8 @@ namespace LibApiSOLBEMEX.Client
         public int? AddService( string functionName , IReference referenceExterne)
         {
 
-            // Returns null when there is no service mapping or adding is disabled. SyncServices
-            // counts a null result as a failure.
+            // Returns null when there is no service mapping, adding is disabled or the service
+            // answers no id. SyncServices counts a null result as a failure.
             if ( MappedServices==null || !MappedServices.AddEnabled)
                 return null;
 
@@ -551,7 +550,7 @@ namespace LibApiSOLBEMEX.Client
                 log.Subject.Status = true;
             }
             this.Logger.Info(log, LogMessage);
-            return id.ServId;
+            return id?.ServId;
         }
 
         public MappingReferences SyncServices(List<IReference> references, ref string message)
@@ -601,7 +600,7 @@ namespace LibApiSOLBEMEX.Client
             {
                 // Write error console
                 WriteError(error, "SyncService");
-                
+                message = "Erreur dans la Synchronistaion des Services";
             }
             CurrentSyncResult = CurrentSyncResult + $"\t -> traitement {(string.IsNullOrWhiteSpace(message) ? "OK" : "Avec Erreur")}";
             this.Logger.Push();
@@ -775,7 +774,7 @@ namespace LibApiSOLBEMEX.Client
 
                 // Persists the establishment options after the mapping change. pushLog is
                 // forwarded, so when it is true the logger is pushed there as well as below.
-                SaveConfigEtablissement(Options, null, function, pushLog);
+                log.Subject.Status = result = SaveConfigEtablissement(Options, null, function, pushLog);
 
                 this.Logger.Info(log, LogMessage);
             }
@@ -813,7 +812,7 @@ namespace LibApiSOLBEMEX.Client
                 log.Subject.Id = external.Internal.Id;
                 log.Subject.Status = true;
 
-                SaveConnector(conf, function, pushLog);
+                log.Subject.Status = result = SaveConnector(conf, function, pushLog);
 
                 this.Logger.Info(log, LogMessage);
             }

@@ -123,10 +123,12 @@ namespace StandIn
         /// <summary>
         /// Inserts the record the first time its external id (or its id) is seen, else updates it,
         /// in the establishment named by ext_esta_id, by esta_id, or else the session's. Answers
-        /// the id and INS or UPD.
+        /// the id and INS or UPD; a cnt_id that names no connector is refused.
         /// </summary>
         static JsonNode SetExt(Store store, HttpContext ctx, JsonObject body, string table, string idField, string extField)
         {
+            if (body["cnt_id"] != null && store.Find("connectors", "cnt_id", body["cnt_id"]) == null)
+                throw new StatusError(404, "Unknown connector");
             var esta = body["ext_esta_id"] != null ? Esta(store, body["ext_esta_id"])["esta_id"].DeepClone() : Copy(body["esta_id"]) ?? store.EstaId(ctx);
             var kept = store.Find(table, idField, body[idField]) ?? store.Rows(table).FirstOrDefault(r => Same(r[extField], body[extField]));
             var state = kept == null ? "INS" : "UPD";
