@@ -94,6 +94,8 @@ namespace LibApiSOLBEMEX.Tests
             var servAgain = exch.SetService(new Setextservicewithtextid(servName: "Unité Jaune", servExternalId: "701", cntId: Cnt));
             Assert.Equal((serv.ServId, "UPD"), (servAgain.ServId, servAgain.State));
             Assert.Equal("Unité Jaune", Kept("services", "serv_id", serv.ServId, "serv_name"));
+            exch.SetService(new Setextservicewithtextid(servName: "Unité Jaune", servExternalId: "701", cntId: Cnt, isEnable: false));
+            Assert.Equal("false", Kept("services", "serv_id", serv.ServId, "is_enable"));
 
             var lieu = exch.SetLieu(new Setextanimationplacewithtextid(anpName: "Salon", anpExternalId: "LIEU-1", cntId: Cnt));
             var lieuAgain = exch.SetLieu(new Setextanimationplacewithtextid(anpName: "Grand salon", anpExternalId: "LIEU-1", cntId: Cnt));

@@ -59,6 +59,8 @@ namespace LibApiSOLBEMEX.Tests
             Assert.Equal(new int?[] { anne, paul, zola }, participants.Select(p => p.ParId).Where(id => id == zola || id == paul || id == anne || id == other));
             Assert.All(participants, p => Assert.Equal(new[] { 2 }, p.Establishments));
             Assert.Equal(new[] { 4 }, participants.Single(p => p.ParId == paul).Services);
+            // Read twice, each participant hashes alike, so a set keeps one of each.
+            Assert.Equal(participants.Count, participants.Concat(new Internal(StandIn.LoggedIn()).GetParticipants(2)).Distinct().Count());
             // Built before the login, the client holds no token.
             Assert.Equal(401, Assert.Throws<ApiException>(() => new Internal(StandIn.Parameters()).GetParticipants(2)).ErrorCode);
         }
@@ -133,7 +135,7 @@ namespace LibApiSOLBEMEX.Tests
         }
 
         [Fact]
-        public void InternalApi_ContractsActivitiesAndAccess_OfOneEstablishment_JobsAndOffersOfAll()
+        public void InternalApi_AContractById_ActivitiesAndAccessOfOneEstablishment_JobsAndOffersOfAll()
         {
             var (api, version, key) = LoggedInApi();
 
@@ -141,7 +143,7 @@ namespace LibApiSOLBEMEX.Tests
             Assert.Equal("Essentiel", contract.OffName);
             Assert.Equal(new System.DateTime(2024, 1, 1), contract.DateStart);
             Assert.Equal(new int?[] { 1, 2 }, contract.Establishments.Select(e => e.EstaId));
-            Assert.Equal(2, api.GetcontractPost(new ContratId(2), version, key).Count);
+            Assert.Equal("Premium", api.GetcontractPost(new ContratId(2), version, key).Single().OffName);
 
             Assert.Equal("Jardinage", api.GetcustomactivitiesPost(new EstablishmentId(2), version, key).Single().ActName);
             Assert.Equal("Petit", api.GetlistaccessPost(new EstablishmentId(2), version, key).Single().StafLastname);

@@ -33,9 +33,8 @@ namespace StandIn
             // Unassociated: configured for no connector in the "estaconfs" table that the exch routes write.
             app.Route(store, "/internal/getunassociatedestablishments", true, (body, ctx) =>
                 Store.Answer(store.Rows("establishments").Where(e => store.Find("estaconfs", "esta_id", e["esta_id"]) == null)));
-            // The contracts that cover the establishment.
-            app.Route(store, "/internal/getcontract", true, (body, ctx) =>
-                Store.Answer(store.Rows("contracts").Where(c => c["establishments"].AsArray().Any(e => Same(e["esta_id"], body["esta_id"])))));
+            // The contract of that cont_id.
+            app.Route(store, "/internal/getcontract", true, (body, ctx) => Store.Answer(store.Rows("contracts").Where(c => Same(c["cont_id"], body["cont_id"]))));
             app.Route(store, "/internal/getcustomactivities", true, (body, ctx) => OfEsta(store, "customactivities", body, r => r.DeepClone()));
             app.Route(store, "/internal/getjobs", true, (body, ctx) => store.Table("jobs").DeepClone());
             app.Route(store, "/internal/getoffers", true, (body, ctx) => store.Table("offers").DeepClone());

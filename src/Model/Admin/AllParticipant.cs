@@ -6,6 +6,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using LibApiSOLBEMEX.Client.Common;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Admin
 {
@@ -285,10 +286,9 @@ namespace LibApiSOLBEMEX.Model.Admin
                     hashCode = hashCode * 59 + this.PareIsDelete.GetHashCode();
                 if (this.ParReadonly != null)
                     hashCode = hashCode * 59 + this.ParReadonly.GetHashCode();
-                // Services adds List<T>.GetHashCode, which depends on the list instance, not its
-                // contents.
+                // Lists hash their items, in step with the SequenceEqual in Equals.
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    hashCode = hashCode * 59 + this.Services.GetItemsHashCode();
                 if (this.ParLastModified != null)
                     hashCode = hashCode * 59 + this.ParLastModified.GetHashCode();
                 if (this.ParState != null)

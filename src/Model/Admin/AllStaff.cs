@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Admin {
     /// <summary>
@@ -244,12 +245,11 @@ namespace LibApiSOLBEMEX.Model.Admin {
                     hashCode = hashCode * 59 + this.SestIsDelete.GetHashCode();
                 if (this.StafReadonly != null)
                     hashCode = hashCode * 59 + this.StafReadonly.GetHashCode();
-                // List does not override GetHashCode, so Jobs and Services add a per-instance
-                // hash, not one derived from their items.
+                // Lists hash their items, in step with the SequenceEqual in Equals.
                 if (this.Jobs != null)
-                    hashCode = hashCode * 59 + this.Jobs.GetHashCode();
+                    hashCode = hashCode * 59 + this.Jobs.GetItemsHashCode();
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    hashCode = hashCode * 59 + this.Services.GetItemsHashCode();
                 return hashCode;
             }
         }

@@ -6,6 +6,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Admin
 {
@@ -103,7 +104,7 @@ namespace LibApiSOLBEMEX.Model.Admin
                 // With Staffs null the hash stays at its starting value of 41.
                 int hashCode = 41;
                 if (this.Staffs != null)
-                    hashCode = hashCode * 59 + this.Staffs.GetHashCode();
+                    hashCode = hashCode * 59 + this.Staffs.GetItemsHashCode();
                 return hashCode;
             }
         }

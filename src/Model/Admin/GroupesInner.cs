@@ -6,6 +6,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Admin
 {
@@ -152,7 +153,7 @@ namespace LibApiSOLBEMEX.Model.Admin
                 if (this.GrpData != null)
                     hashCode = hashCode * 59 + this.GrpData.GetHashCode();
                 if (this.Participants != null)
-                    hashCode = hashCode * 59 + this.Participants.GetHashCode();
+                    hashCode = hashCode * 59 + this.Participants.GetItemsHashCode();
                 return hashCode;
             }
         }

@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using CommonConnectorApi.Client;
 using LibApiSOLBEMEX.Lib;
+using LibApiSOLBEMEX.Extension;
 namespace LibApiSOLBEMEX.Model.Admin
 {
     /// <summary>
@@ -158,11 +159,9 @@ namespace LibApiSOLBEMEX.Model.Admin
                     hashCode = hashCode * 59 + this.GrpName.GetHashCode();
                 if (this.GrpData != null)
                     hashCode = hashCode * 59 + this.GrpData.GetHashCode();
-                // The list's hash is its reference hash, while Equals compares contents. Two equal
-                // groups holding different list instances can therefore hash differently, so this
-                // type does not behave reliably as a dictionary key or set member.
+                // Lists hash their items, in step with the SequenceEqual in Equals.
                 if (this.Participants != null)
-                    hashCode = hashCode * 59 + this.Participants.GetHashCode();
+                    hashCode = hashCode * 59 + this.Participants.GetItemsHashCode();
                 return hashCode;
             }
         }

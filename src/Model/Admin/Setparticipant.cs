@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
+using LibApiSOLBEMEX.Extension;
 namespace LibApiSOLBEMEX.Model.Admin {
     /// <summary>
     /// Data contract for a participant. Newtonsoft.Json uses the DataMember names below as JSON
@@ -365,9 +366,9 @@ namespace LibApiSOLBEMEX.Model.Admin {
                     hash = hash * 59 + this.ParExternal.GetHashCode();
                     if (this.ParReadonly != null)
                     hash = hash * 59 + this.ParReadonly.GetHashCode();
-                    // This uses the list's own GetHashCode, not a hash of its elements.
+                    // Lists hash their items, in step with the SequenceEqual in Equals.
                     if (this.Services != null)
-                    hash = hash * 59 + this.Services.GetHashCode();
+                    hash = hash * 59 + this.Services.GetItemsHashCode();
                 return hash;
             }
         }

@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
+using LibApiSOLBEMEX.Extension;
 namespace LibApiSOLBEMEX.Model.Admin {
     /// <summary>
     /// Data contract for a service. The JSON keys come from the DataMember names, not the property
@@ -245,12 +246,11 @@ namespace LibApiSOLBEMEX.Model.Admin {
                     hash = hash * 59 + this.ServExternal.GetHashCode();
                     if (this.ServReadonly != null)
                     hash = hash * 59 + this.ServReadonly.GetHashCode();
-                    // The list hashes here are those of the list objects themselves, not of their
-                    // contents.
+                    // Lists hash their items, in step with the SequenceEqual in Equals.
                     if (this.Staffs != null)
-                    hash = hash * 59 + this.Staffs.GetHashCode();
+                    hash = hash * 59 + this.Staffs.GetItemsHashCode();
                     if (this.Participants != null)
-                    hash = hash * 59 + this.Participants.GetHashCode();
+                    hash = hash * 59 + this.Participants.GetItemsHashCode();
                 return hash;
             }
         }

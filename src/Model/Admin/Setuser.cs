@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
+using LibApiSOLBEMEX.Extension;
 namespace LibApiSOLBEMEX.Model.Admin
 {
     /// <summary>
@@ -339,9 +340,9 @@ namespace LibApiSOLBEMEX.Model.Admin
                     hashCode = hashCode * 59 + this.StafExternal.GetHashCode();
                 if (this.StafReadonly != null)
                     hashCode = hashCode * 59 + this.StafReadonly.GetHashCode();
-                // The list contributes its own GetHashCode, not a combination of its items.
+                // Lists hash their items, in step with the SequenceEqual in Equals.
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    hashCode = hashCode * 59 + this.Services.GetItemsHashCode();
                 return hashCode;
             }
         }

@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
+using LibApiSOLBEMEX.Extension;
 namespace LibApiSOLBEMEX.Model.Admin
 {
     /// <summary>
@@ -213,7 +214,7 @@ namespace LibApiSOLBEMEX.Model.Admin
                 if (this.RosetDateEnd != null)
                     hashCode = hashCode * 59 + this.RosetDateEnd.GetHashCode();
                 if (this.Permissions != null)
-                    hashCode = hashCode * 59 + this.Permissions.GetHashCode();
+                    hashCode = hashCode * 59 + this.Permissions.GetItemsHashCode();
                 return hashCode;
             }
         }

@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Admin 
 {
@@ -159,11 +160,11 @@ namespace LibApiSOLBEMEX.Model.Admin
                 }
                 if (this.UpdateExtra != null)
                 {
-                    hashCode = (hashCode * 59) + this.UpdateExtra.GetHashCode();
+                    hashCode = (hashCode * 59) + this.UpdateExtra.GetItemsHashCode();
                 }
                 if (this.InsertExtra != null)
                 {
-                    hashCode = (hashCode * 59) + this.InsertExtra.GetHashCode();
+                    hashCode = (hashCode * 59) + this.InsertExtra.GetItemsHashCode();
                 }
                 return hashCode;
             }

@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Admin
 { 
@@ -125,8 +126,7 @@ namespace LibApiSOLBEMEX.Model.Admin
         }
 
         /// <summary>
-        /// Uses the list's own hash rather than its items, so two instances that Equals calls equal
-        /// can hash differently when they hold separate but matching lists.
+        /// Hashes the permission items, so two instances that Equals calls equal hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -148,7 +148,7 @@ namespace LibApiSOLBEMEX.Model.Admin
                 if (this.RosetDateEnd != null)
                     hashCode = hashCode * 59 + this.RosetDateEnd.GetHashCode();
                 if (this.Permissions != null)
-                    hashCode = hashCode * 59 + this.Permissions.GetHashCode();
+                    hashCode = hashCode * 59 + this.Permissions.GetItemsHashCode();
                 return hashCode;
             }
         }

@@ -8,6 +8,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Exch
 {
@@ -67,7 +68,7 @@ namespace LibApiSOLBEMEX.Model.Exch
         /// Indique si le connecteur est actif pour l&#39;application
         /// </summary>
         /// <value>Indique si le connecteur est actif pour l&#39;application</value>
-        [DataMember(Name="cnt_is_enable", EmitDefaultValue=false)]
+        [DataMember(Name="cnt_is_enable", EmitDefaultValue=true)]
         public bool IsEnable { get; set; }
 
         /// <summary>
@@ -174,7 +175,7 @@ namespace LibApiSOLBEMEX.Model.Exch
                     hashCode = hashCode * 59 + this.CntData.GetHashCode();
                 hashCode = hashCode * 59 + this.IsEnable.GetHashCode();
                 if (this.EstaConfs != null)
-                    hashCode = hashCode * 59 + this.EstaConfs.GetHashCode();
+                    hashCode = hashCode * 59 + this.EstaConfs.GetItemsHashCode();
                 return hashCode;
         }
 

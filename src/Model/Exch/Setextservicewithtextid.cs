@@ -78,8 +78,7 @@ namespace LibApiSOLBEMEX.Model.Exch
             {
                 this.Mask = mask;
             }
-            // IsEnable is a plain bool, so it always has a value. Because its DataMember sets
-            // EmitDefaultValue to false, a false value is left out of the serialized output.
+            // IsEnable is a plain bool, so it always has a value, and false is sent too.
             this.IsEnable = isEnable;
             // These optional values are copied without checks. Null stays null, and with
             // EmitDefaultValue false a null member is omitted when serialized.
@@ -129,7 +128,7 @@ namespace LibApiSOLBEMEX.Model.Exch
         /// Service étendu actif
         /// </summary>
         /// <value>Service étendu actif</value>
-        [DataMember(Name = "is_enable", EmitDefaultValue = false)]
+        [DataMember(Name = "is_enable", EmitDefaultValue = true)]
         public bool IsEnable { get; set; }
 
         /// <summary>

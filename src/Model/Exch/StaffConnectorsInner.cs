@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Exch
 {
@@ -153,9 +154,8 @@ namespace LibApiSOLBEMEX.Model.Exch
                 }
                 if (this.Connecteurs != null)
                 {
-                    // Hashes the list reference, so two instances that are equal by SequenceEqual
-                    // may still hash differently and fall into different buckets.
-                    hashCode = (hashCode * 59) + this.Connecteurs.GetHashCode();
+                    // Lists hash their items, in step with the SequenceEqual in Equals.
+                    hashCode = (hashCode * 59) + this.Connecteurs.GetItemsHashCode();
                 }
                 return hashCode;
             }

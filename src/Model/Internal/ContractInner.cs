@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using LibApiSOLBEMEX.Client.Common;
+using LibApiSOLBEMEX.Extension;
 namespace LibApiSOLBEMEX.Model.Internal
 {
     /// <summary>
@@ -243,9 +244,9 @@ namespace LibApiSOLBEMEX.Model.Internal
                     hashCode = (hashCode * 59) + this.MaterialAmount.GetHashCode();
                 if (this.Misc != null)
                     hashCode = (hashCode * 59) + this.Misc.GetHashCode();
-                // Uses the list's own hash, which depends on the list reference, not on its items.
+                // Lists hash their items, in step with the SequenceEqual in Equals.
                 if (this.Establishments != null)
-                    hashCode = (hashCode * 59) + this.Establishments.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Establishments.GetItemsHashCode();
                 return hashCode;
             }
         }

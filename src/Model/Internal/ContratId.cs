@@ -29,7 +29,7 @@ namespace LibApiSOLBEMEX.Model.Internal
         /// <summary>
         /// Gets or Sets ContId
         /// </summary>
-        [DataMember(Name="esta_id", EmitDefaultValue=false)]
+        [DataMember(Name="cont_id", EmitDefaultValue=false)]
         public int? ContId { get; set; }
 
         /// <summary>

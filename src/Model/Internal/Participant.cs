@@ -7,6 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Internal
 {
@@ -264,11 +265,11 @@ namespace LibApiSOLBEMEX.Model.Internal
                     hashCode = hashCode * 59 + this.ParMisc.GetHashCode();
                 if (this.ParReadonly != null)
                     hashCode = hashCode * 59 + this.ParReadonly.GetHashCode();
-                // The lists add their own object hash, not a hash of their contents.
+                // Lists hash their items, in step with the SequenceEqual in Equals.
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    hashCode = hashCode * 59 + this.Services.GetItemsHashCode();
                 if (this.Establishments != null)
-                    hashCode = hashCode * 59 + this.Establishments.GetHashCode();
+                    hashCode = hashCode * 59 + this.Establishments.GetItemsHashCode();
                 return hashCode;
             }
         }

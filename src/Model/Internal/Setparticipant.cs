@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Internal
 {
@@ -348,11 +349,9 @@ namespace LibApiSOLBEMEX.Model.Internal
                     // fixed step to the hash.
                     hashCode = hashCode * 59 + this.ParExternal.GetHashCode();
                     hashCode = hashCode * 59 + this.ParReadonly.GetHashCode();
-                    // This takes the list's reference hash while Equals compares the contents, so
-                    // equal participants with separate but identical service lists can hash
-                    // differently.
+                    // Lists hash their items, in step with the SequenceEqual in Equals.
                     if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    hashCode = hashCode * 59 + this.Services.GetItemsHashCode();
                 return hashCode;
             }
         }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Internal
 {
@@ -315,10 +316,9 @@ namespace LibApiSOLBEMEX.Model.Internal
                     hashCode = hashCode * 59 + this.StafExternal.GetHashCode();
                 if (this.StafReadonly != null)
                     hashCode = hashCode * 59 + this.StafReadonly.GetHashCode();
-                // List<T> does not override GetHashCode, so this mixes in the list reference's
-                // hash, not its contents.
+                // Lists hash their items, in step with the SequenceEqual in Equals.
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    hashCode = hashCode * 59 + this.Services.GetItemsHashCode();
                 return hashCode;
             }
         }

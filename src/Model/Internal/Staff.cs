@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
+using LibApiSOLBEMEX.Extension;
 
 namespace LibApiSOLBEMEX.Model.Internal
 {
@@ -270,12 +271,11 @@ namespace LibApiSOLBEMEX.Model.Internal
                     hashCode = hashCode * 59 + this.StafReadonly.GetHashCode();
                 if (this.Jobs != null)
                     hashCode = hashCode * 59 + this.Jobs.GetHashCode();
-                // For Services and Establishments this uses List<int>.GetHashCode, which is taken
-                // from the list instance, not from its items.
+                // Lists hash their items, in step with the SequenceEqual in Equals.
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    hashCode = hashCode * 59 + this.Services.GetItemsHashCode();
                 if (this.Establishments != null)
-                    hashCode = hashCode * 59 + this.Establishments.GetHashCode();
+                    hashCode = hashCode * 59 + this.Establishments.GetItemsHashCode();
                 return hashCode;
             }
         }
