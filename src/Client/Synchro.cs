@@ -770,7 +770,6 @@ namespace LibApiSOLBEMEX.Client
                 // AddIfNotExist returns the action text that is logged for this record.
                 log.Subject.Action = MappedJobs.AddIfNotExist(external.Reference, external.Internal.Id);
                 log.Subject.Id = external.Internal.Id;
-                log.Subject.Status = true;
 
                 // Persists the establishment options after the mapping change. pushLog is
                 // forwarded, so when it is true the logger is pushed there as well as below.
@@ -810,7 +809,6 @@ namespace LibApiSOLBEMEX.Client
 
                 log.Subject.Action = MappedJobs.AddIfNotExist(external.Reference, external.Internal.Id);
                 log.Subject.Id = external.Internal.Id;
-                log.Subject.Status = true;
 
                 log.Subject.Status = result = SaveConnector(conf, function, pushLog);
 
