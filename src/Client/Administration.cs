@@ -22,7 +22,7 @@ namespace LibApiSOLBEMEX.Client
             // sent by this instance.
             Configuration = new Configuration
             {
-                BasePath = baseParameters.UrlBase + "/admin"
+                BasePath = baseParameters.UrlBase + "/" + url
             };
             Configuration.AddApiKeyPrefix("X-Auth-Token", baseParameters.Token);
             AdminApi = new AdministrationApi(Configuration);

@@ -19,7 +19,7 @@ namespace LibApiSOLBEMEX.Client
         {
             Configuration = new Configuration
             {
-                BasePath = baseParameters.UrlBase + "/auth"
+                BasePath = baseParameters.UrlBase + "/" + url
             };
             AuthApi = new AuthentificationApi(Configuration);
         }
@@ -56,14 +56,12 @@ namespace LibApiSOLBEMEX.Client
 	    public string UserLogin(string login, string password)
 	    {
 		    var user = new Loginusersite (login, password);
-		    var token = AuthApi.LoginusersitePost (user, baseParameters.API_Version, baseParameters.API_KEY);
-		    return token.Token;
+		    return AuthApi.LoginusersitePost (user, baseParameters.API_Version, baseParameters.API_KEY).Token;
 	    }
 
 	    public string UserLogin(Loginusersite userLogin)
 	    {
-		    var token = AuthApi.LoginusersitePost (userLogin, baseParameters.API_Version, baseParameters.API_KEY);
-		    return token.Token;
+		    return AuthApi.LoginusersitePost (userLogin, baseParameters.API_Version, baseParameters.API_KEY).Token;
 	    }
 
         public string GetToken()

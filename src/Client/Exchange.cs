@@ -44,7 +44,7 @@ namespace LibApiSOLBEMEX.Client
         {
             Configuration = new Configuration
             {
-                BasePath = baseParameters.UrlBase + "/exch"
+                BasePath = baseParameters.UrlBase + "/" + url
             };
             Configuration.AddApiKeyPrefix("X-Auth-Token", baseParameters.Token);
             ExchApi = new ExchangeApi(Configuration);
@@ -69,8 +69,7 @@ namespace LibApiSOLBEMEX.Client
         public Jobs GetJobs(string language = "fr-FR")
         {
             var getWithLang = new GetWithLang(language);
-            var jobs = ExchApi.GetJobsPost(getWithLang, baseParameters.API_Version, baseParameters.API_KEY);
-            return jobs;
+            return ExchApi.GetJobsPost(getWithLang, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -101,9 +100,8 @@ namespace LibApiSOLBEMEX.Client
         {
             // Sends no connector id here, unlike the service list, which sends the configured
             // connector.
-            var used = new IdConnector(null, id);
-            var defaultService = ExchApi.GetDefaultServicePost(used, baseParameters.API_Version, baseParameters.API_KEY);
-            return defaultService;
+            var connect = new IdConnector(null, id);
+            return ExchApi.GetDefaultServicePost(connect, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -126,8 +124,7 @@ namespace LibApiSOLBEMEX.Client
         private Services GetServicesForEsta(int id)
         {
             var connect = new IdConnector(baseParameters.ConnecteurId, id);
-            var services = ExchApi.GetServicesPost(connect, baseParameters.API_Version, baseParameters.API_KEY);
-            return services;
+            return ExchApi.GetServicesPost(connect, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -149,8 +146,7 @@ namespace LibApiSOLBEMEX.Client
         public AppConnectors GetConnectors(string language = "fr-FR")
         {
             var getWithLang = new GetWithLang(language);
-            var connectors = ExchApi.GetAllconnectorsPost(getWithLang, baseParameters.API_Version, baseParameters.API_KEY);
-            return connectors;
+            return ExchApi.GetAllconnectorsPost(getWithLang, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -167,20 +163,17 @@ namespace LibApiSOLBEMEX.Client
 
         public EstaId GetEstablishment(Getestablishmentfromexternalid data)
         {
-            var esta = ExchApi.GetestablishmentfromexternalidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return esta;
+            return ExchApi.GetestablishmentfromexternalidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         public EstaId GetEstablishment(Getestablishmentfromexternalidwithtextid data)
         {
-            var esta = ExchApi.GetestablishmentfromexternalidwithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return esta;
+            return ExchApi.GetestablishmentfromexternalidwithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         public EstablishmentsLight GetEstablishmentLights()
         {
-            var establishments = ExchApi.GetAllEstablishmentsPost(baseParameters.API_Version, baseParameters.API_KEY);
-            return establishments;
+            return ExchApi.GetAllEstablishmentsPost(baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         // Personnel
@@ -190,8 +183,7 @@ namespace LibApiSOLBEMEX.Client
         /// <param name="data">personnel</param>
         public IdStafState SetStaff(Setextstaff data)
         {
-            var staff = ExchApi.SetextstaffPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return staff;
+            return ExchApi.SetextstaffPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -200,8 +192,7 @@ namespace LibApiSOLBEMEX.Client
         /// <param name="data">personnel</param>
         public IdStafStateUri SetStaff(Setextstaffwithtextid data)
         {
-            var staff = ExchApi.SetextstaffwithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return staff;
+            return ExchApi.SetextstaffwithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -210,14 +201,12 @@ namespace LibApiSOLBEMEX.Client
         /// <param name="data">Utilitaire</param>
         public IdPartState SetParticipant(Setextparticipant data)
         {
-            var part = ExchApi.SetextparticipantPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return part;
+            return ExchApi.SetextparticipantPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         public IdPartStateUri SetParticipant(Setextparticipantwithtextid data)
         {
-            var part = ExchApi.SetextparticipantwithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return part;
+            return ExchApi.SetextparticipantwithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -226,14 +215,12 @@ namespace LibApiSOLBEMEX.Client
         /// <param name="data">service</param>
         public IdServStateUri SetService(Setextservicewithtextid data)
         {
-            var serv = ExchApi.SetextservicewithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return serv;
+            return ExchApi.SetextservicewithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         public IdServState SetService(Model.Exch.Setextservice data)
         {
-            var serv = ExchApi.SetextservicePost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return serv;
+            return ExchApi.SetextservicePost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -242,8 +229,7 @@ namespace LibApiSOLBEMEX.Client
         /// <param name="data">lieu</param>
         public IdAnpStateUri SetLieu(Setextanimationplacewithtextid data)
         {
-            var lieu = ExchApi.SetextanimationplacewithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return lieu;
+            return ExchApi.SetextanimationplacewithtextidPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -252,8 +238,7 @@ namespace LibApiSOLBEMEX.Client
         /// <param name="data">trace</param>
         public IdTrace SetTrace(Trace data)
         {
-            var trace = ExchApi.SetTraceConnecteurPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return trace;
+            return ExchApi.SetTraceConnecteurPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -262,8 +247,7 @@ namespace LibApiSOLBEMEX.Client
         /// <param name="data">configuration</param>
         public IdConnectors SetConfiguration(SetconfconnectorEstablishment data)
         {
-            var trace = ExchApi.SetConfConnectorEstablishmentPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return trace;
+            return ExchApi.SetConfConnectorEstablishmentPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
 
         /// <summary>
@@ -272,8 +256,7 @@ namespace LibApiSOLBEMEX.Client
         /// <param name="data">configuration</param>
         public ConnectorId SetConnecteur(SetConfConnector data)
         {
-            var trace = ExchApi.SetConfConnectorPost(data, baseParameters.API_Version, baseParameters.API_KEY);
-            return trace;
+            return ExchApi.SetConfConnectorPost(data, baseParameters.API_Version, baseParameters.API_KEY);
         }
     }
 }

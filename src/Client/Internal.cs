@@ -24,7 +24,7 @@ namespace LibApiSOLBEMEX.Client
         {
             Configuration = new Configuration
             {
-                BasePath = baseParameters.UrlBase + "/internal"
+                BasePath = baseParameters.UrlBase + "/" + url
             };
             Configuration.AddApiKeyPrefix("X-Auth-Token", baseParameters.Token);
             InternalApi = new InternalApi(Configuration);

@@ -26,7 +26,7 @@ namespace LibApiSOLBEMEX.Client
 
             Configuration = new Configuration
             {
-                BasePath = baseParameters.UrlBase + "/logs"
+                BasePath = baseParameters.UrlBase + "/" + url
             };
             Configuration.AddApiKeyPrefix("X-Auth-Token", baseParameters.Token);
             LogsApi = new LogsApi(Configuration);

@@ -69,13 +69,12 @@ namespace LibApiSOLBEMEX.Client
 
         void CreateTrace(EstaConf esta)
         {
-            var Data = new TraceOptions()
-            {
-                Start = DateTime.Now,
-            };
             Trace = new Trace(esta.EecId.Value, null, TraceStatus.None, null)
             {
-                Data = Data
+                Data = new TraceOptions()
+                {
+                    Start = DateTime.Now,
+                }
             };
         }
 
@@ -83,10 +82,10 @@ namespace LibApiSOLBEMEX.Client
         {
             // The id returned by the first SetTrace is kept so that EndTrace or TraceError update
             // the same run. If SetTrace returns null, EecrId stays null.
-            var Id = Exchange.SetTrace(Trace);
-            if(Id != null)
+            var id = Exchange.SetTrace(Trace);
+            if(id != null)
             {
-                Trace.EecrId = Id.EecrId;
+                Trace.EecrId = id.EecrId;
             }
         }
 
@@ -572,10 +571,10 @@ namespace LibApiSOLBEMEX.Client
             if (MappedServices.HasNoDefaultId())
             {
                 // default id 
-                DefaultService id = Exchange.GetDefaultService(Establishment.EstaId.Value);
-                if( id != null)
+                DefaultService defaultService = Exchange.GetDefaultService(Establishment.EstaId.Value);
+                if( defaultService != null)
                 {
-                    MappedServices.SetDefaultId(id.Id.Value);
+                    MappedServices.SetDefaultId(defaultService.Id.Value);
                 }
                 else
                 {
@@ -713,7 +712,7 @@ namespace LibApiSOLBEMEX.Client
             {
                 log.Subject = new Subject
                 {
-                    Name = $"{lieu.Label.ValueOrEmpty() ?? ""}",
+                    Name = lieu.Label.ValueOrEmpty(),
                     Uri = lieu.Uri
                 };
 

@@ -11,12 +11,12 @@ namespace LibApiSOLBEMEX.extension
         {
             // A combined flags value or an undefined number has no matching field, so this lookup
             // gives null.
-            var attribute = value.GetType().GetField(value.ToString());
+            var field = value.GetType().GetField(value.ToString());
 
-            if (attribute == null)
+            if (field == null)
                 return null;
 
-            return ((System.ComponentModel.DescriptionAttribute)System.Attribute.GetCustomAttribute(attribute, typeof(System.ComponentModel.DescriptionAttribute)))?.Description;
+            return ((System.ComponentModel.DescriptionAttribute)System.Attribute.GetCustomAttribute(field, typeof(System.ComponentModel.DescriptionAttribute)))?.Description;
         }
     }
 }
