@@ -14,7 +14,7 @@ namespace LibApiSOLBEMEX.Client
         const string url = "internal";
 
         readonly Configuration Configuration;
-        readonly IIinternalApi InternalApi;
+        readonly IInternalApi InternalApi;
 
         /// <summary>
         /// As with the other clients, the token is captured at construction, so call Login before

@@ -7,7 +7,7 @@ namespace LibApiSOLBEMEX.Api.Internal
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints for Solbemex
     /// </summary>
-    public class InternalApi : DefaultApi, IIinternalApi, IApiAccessor
+    public class InternalApi : DefaultApi, IInternalApi, IApiAccessor
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="InternalApi"/> class

@@ -9,7 +9,7 @@ namespace LibApiSOLBEMEX.Api.Internal
     /// The "internal" endpoints that InternalApi calls, each in its four forms: the answer, the
     /// answer with its HTTP details, and the async twins of both.
     /// </summary>
-    public interface IIinternalApi : IApiAccessor
+    public interface IInternalApi : IApiAccessor
     {
         AvailableStatus GethealthCheckPost(int? xApiVersion, string xApiKey);
         ApiResponse<AvailableStatus> GethealthCheckPostWithHttpInfo(int? xApiVersion, string xApiKey);
