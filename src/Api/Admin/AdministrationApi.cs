@@ -48,8 +48,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // This wrapper keeps only Data and drops the status and headers. A caller that needs
              // them must call GethealthCheckPostWithHttpInfo.
-             var vControl = GethealthCheckPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GethealthCheckPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -89,8 +88,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
             // The awaited response is unwrapped the same way as in the blocking form, so both
             // return the same Data for the same reply.
-            ApiResponse<AvailableStatus> vLocalVarResponse = await GethealthCheckPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GethealthCheckPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -200,8 +198,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // Only Data is returned. A reply with no body gives whatever MakeResponse puts in
              // Data for it.
-             var vControl = GetaccesspermissionsPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetaccesspermissionsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -233,8 +230,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of UsersPermissions</returns>
         public async System.Threading.Tasks.Task<UsersPermissions> GetaccesspermissionsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<UsersPermissions> vLocalVarResponse = await GetaccesspermissionsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetaccesspermissionsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -265,8 +261,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public AllAccess GetallaccessPost(int? xApiVersion, string xApiKey)
         {
              // Only Data is returned, and the response metadata is dropped.
-             var vControl = GetallaccessPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetallaccessPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -295,8 +290,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of AllAccess</returns>
         public async System.Threading.Tasks.Task<AllAccess> GetallaccessPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AllAccess> vLocalVarResponse = await GetallaccessPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetallaccessPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -328,8 +322,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public AllLabels GetalllabelsPost(Getalllabels body, int? xApiVersion, string xApiKey)
         {
              // The body is passed through as given, and nothing here checks it before sending.
-             var vControl = GetalllabelsPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetalllabelsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -361,8 +354,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of AllLabels</returns>
         public async System.Threading.Tasks.Task<AllLabels> GetalllabelsPostAsync(Getalllabels body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AllLabels> vLocalVarResponse = await GetalllabelsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetalllabelsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -396,8 +388,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // This is a separate endpoint from GetalllabelsPost, with its own body type, but it
              // returns the same AllLabels type.
-             var vControl = GetalllabelsstorePostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetalllabelsstorePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -428,8 +419,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of AllLabels</returns>
         public async System.Threading.Tasks.Task<AllLabels> GetalllabelsstorePostAsync(Getalllabelsstore body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AllLabels> vLocalVarResponse = await GetalllabelsstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetalllabelsstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -461,8 +451,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public AllParticipants GetallparticipantsPost(int? xApiVersion, string xApiKey)
         {
              // Only Data is returned.
-             var vControl = GetallparticipantsPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetallparticipantsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -493,8 +482,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of AllParticipants</returns>
         public async System.Threading.Tasks.Task<AllParticipants> GetallparticipantsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AllParticipants> vLocalVarResponse = await GetallparticipantsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetallparticipantsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -526,8 +514,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public AllParticipants GetallparticipantsstorePost(Getallparticipantsstore body, int? xApiVersion, string xApiKey)
         {
              // This is the filtered form of the participant list.
-             var vControl = GetallparticipantsstorePostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetallparticipantsstorePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -558,8 +545,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of AllParticipants</returns>
         public async System.Threading.Tasks.Task<AllParticipants> GetallparticipantsstorePostAsync(Getallparticipantsstore body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AllParticipants> vLocalVarResponse = await GetallparticipantsstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetallparticipantsstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -592,8 +578,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // Only Data is returned. This endpoint returns AllServices, while GetservicesPost
              // returns Services.
-             var vControl = GetallservicesPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetallservicesPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -622,8 +607,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of AllServices</returns>
         public async System.Threading.Tasks.Task<AllServices> GetallservicesPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AllServices> vLocalVarResponse = await GetallservicesPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetallservicesPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -655,8 +639,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // Only Data is returned. This endpoint returns AllStaffs, while GetstaffsPost returns
              // Staffs.
-             var vControl = GetallstaffsPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetallstaffsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -685,8 +668,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of AllStaffs</returns>
         public async System.Threading.Tasks.Task<AllStaffs> GetallstaffsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AllStaffs> vLocalVarResponse = await GetallstaffsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetallstaffsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -718,8 +700,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public AllStaffs GetallstaffsstorePost(Getallstaffsstore body, int? xApiVersion, string xApiKey)
         {
              // This is the filtered form, and its reply is also read as AllStaffs.
-             var vControl = GetallstaffsstorePostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetallstaffsstorePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -750,8 +731,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of AllStaffs</returns>
         public async System.Threading.Tasks.Task<AllStaffs> GetallstaffsstorePostAsync(Getallstaffsstore body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AllStaffs> vLocalVarResponse = await GetallstaffsstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetallstaffsstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -783,8 +763,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Devices GetdevicesPost(int? xApiVersion, string xApiKey)
         {
              // Only Data is returned.
-             var vControl = GetdevicesPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetdevicesPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -813,8 +792,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Devices</returns>
         public async System.Threading.Tasks.Task<Devices> GetdevicesPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Devices> vLocalVarResponse = await GetdevicesPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetdevicesPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -847,8 +825,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // The body is sent as given. Its contents, such as the establishment ID and the date,
              // are not checked here.
-             var vControl = GeteventsPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GeteventsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -879,8 +856,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Events</returns>
         public async System.Threading.Tasks.Task<Events> GeteventsPostAsync(Getevents body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Events> vLocalVarResponse = await GeteventsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GeteventsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -914,8 +890,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // The body is an untyped List of Object, so no type check limits what each entry may
              // be. Each entry is serialised exactly as the caller supplies it.
-             var vControl = GetfullreportPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetfullreportPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -947,8 +922,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of GetFullReport</returns>
         public async System.Threading.Tasks.Task<GetFullReport> GetfullreportPostAsync(List<Object> body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<GetFullReport> vLocalVarResponse = await GetfullreportPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetfullreportPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -981,8 +955,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // Only Data is returned. The model type is Groupes, while SetgroupPost returns the
              // singular Groupe.
-             var vControl = GetgroupsPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetgroupsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1011,8 +984,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Groupes</returns>
         public async System.Threading.Tasks.Task<Groupes> GetgroupsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Groupes> vLocalVarResponse = await GetgroupsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetgroupsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1044,8 +1016,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Groupes GetgroupsstorePost(Getgroupsstore body, int? xApiVersion, string xApiKey)
         {
              // This is the filtered form, and its reply is also read as Groupes.
-             var vControl = GetgroupsstorePostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetgroupsstorePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1076,8 +1047,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Groupes</returns>
         public async System.Threading.Tasks.Task<Groupes> GetgroupsstorePostAsync(Getgroupsstore body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Groupes> vLocalVarResponse = await GetgroupsstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetgroupsstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1110,8 +1080,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public MailExist GetifemailexistPost(Getifemailexist body, int? xApiVersion, string xApiKey)
         {
              // The answer comes back as a MailExist in Data.
-             var vControl = GetifemailexistPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetifemailexistPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1143,8 +1112,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of MailExist</returns>
         public async System.Threading.Tasks.Task<MailExist> GetifemailexistPostAsync(Getifemailexist body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<MailExist> vLocalVarResponse = await GetifemailexistPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetifemailexistPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1244,8 +1212,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public InfoEstablishment GetinfosestablishementPost(int? xApiVersion, string xApiKey)
         {
              // Only Data is returned.
-             var vControl = GetinfosestablishementPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetinfosestablishementPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1276,8 +1243,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of InfoEstablishment</returns>
         public async System.Threading.Tasks.Task<InfoEstablishment> GetinfosestablishementPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<InfoEstablishment> vLocalVarResponse = await GetinfosestablishementPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetinfosestablishementPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1308,8 +1274,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Offers GetoffersPost(int? xApiVersion, string xApiKey)
         {
              // Only Data is returned.
-             var vControl = GetoffersPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetoffersPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1338,8 +1303,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Offers</returns>
         public async System.Threading.Tasks.Task<Offers> GetoffersPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Offers> vLocalVarResponse = await GetoffersPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetoffersPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1371,8 +1335,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // This is a different endpoint from GetallparticipantsPost, and it returns the
              // Participants type.
-             var vControl = GetparticipantsPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetparticipantsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1401,8 +1364,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Participants</returns>
         public async System.Threading.Tasks.Task<Participants> GetparticipantsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Participants> vLocalVarResponse = await GetparticipantsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetparticipantsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1434,8 +1396,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Permissions GetpermissionsPost(Getpermissions body, int? xApiVersion, string xApiKey)
         {
              // Only Data is returned.
-             var vControl = GetpermissionsPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetpermissionsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1466,8 +1427,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Permissions</returns>
         public async System.Threading.Tasks.Task<Permissions> GetpermissionsPostAsync(Getpermissions body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Permissions> vLocalVarResponse = await GetpermissionsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetpermissionsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1500,8 +1460,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Roles GetrolesPost(Getroles body, int? xApiVersion, string xApiKey)
         {
              // Only Data is returned.
-             var vControl = GetrolesPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetrolesPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1532,8 +1491,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Roles</returns>
         public async System.Threading.Tasks.Task<Roles> GetrolesPostAsync(Getroles body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Roles> vLocalVarResponse = await GetrolesPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetrolesPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1565,8 +1523,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Services GetservicesPost(int? xApiVersion, string xApiKey)
         {
              // This returns Services, not the AllServices that GetallservicesPost returns.
-             var vControl = GetservicesPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetservicesPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1595,8 +1552,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Services</returns>
         public async System.Threading.Tasks.Task<Services> GetservicesPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Services> vLocalVarResponse = await GetservicesPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetservicesPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1628,8 +1584,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Services GetservicesstorePost(Getservicesstore body, int? xApiVersion, string xApiKey)
         {
              // This is the filtered form, and its reply is read as Services.
-             var vControl = GetservicesstorePostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetservicesstorePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1660,8 +1615,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Services</returns>
         public async System.Threading.Tasks.Task<Services> GetservicesstorePostAsync(Getservicesstore body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Services> vLocalVarResponse = await GetservicesstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetservicesstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1693,8 +1647,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Staffs GetstaffsPost(int? xApiVersion, string xApiKey)
         {
              // This returns Staffs, not the AllStaffs that GetallstaffsPost returns.
-             var vControl = GetstaffsPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetstaffsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1723,8 +1676,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Staffs</returns>
         public async System.Threading.Tasks.Task<Staffs> GetstaffsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Staffs> vLocalVarResponse = await GetstaffsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetstaffsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1755,8 +1707,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Troubles GettroublesPost(int? xApiVersion, string xApiKey)
         {
              // Incidents are modelled as Troubles, and the path uses the same word.
-             var vControl = GettroublesPostWithHttpInfo(xApiVersion, xApiKey);
-             return vControl.Data;
+             return GettroublesPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1785,8 +1736,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Troubles</returns>
         public async System.Threading.Tasks.Task<Troubles> GettroublesPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Troubles> vLocalVarResponse = await GettroublesPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GettroublesPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1818,8 +1768,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Troubles GettroublesstorePost(Gettroublesstore body, int? xApiVersion, string xApiKey)
         {
              // This is the filtered incidents call, and its reply is also read as Troubles.
-             var vControl = GettroublesstorePostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GettroublesstorePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1850,8 +1799,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Troubles</returns>
         public async System.Threading.Tasks.Task<Troubles> GettroublesstorePostAsync(Gettroublesstore body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Troubles> vLocalVarResponse = await GettroublesstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GettroublesstorePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -1884,8 +1832,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public UsersPermissions GetuserspermissionsPost(Getuserspermissions body, int? xApiVersion, string xApiKey)
         {
              // Only Data is returned.
-             var vControl = GetuserspermissionsPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return GetuserspermissionsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -1916,8 +1863,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of UsersPermissions</returns>
         public async System.Threading.Tasks.Task<UsersPermissions> GetuserspermissionsPostAsync(Getuserspermissions body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<UsersPermissions> vLocalVarResponse = await GetuserspermissionsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await GetuserspermissionsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -2082,8 +2028,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public DeviceId SetdevicePost(Setdevice body, int? xApiVersion, string xApiKey)
         {
              // The DeviceId in the reply is returned to the caller.
-             var vControl = SetdevicePostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return SetdevicePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -2114,8 +2059,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of DeviceId</returns>
         public async System.Threading.Tasks.Task<DeviceId> SetdevicePostAsync(Setdevice body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<DeviceId> vLocalVarResponse = await SetdevicePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await SetdevicePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -2149,8 +2093,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         {
              // The whole import is sent as one body in a single request. The EstablishmentId in
              // the reply is returned.
-             var vControl = SetestablishmentfromconnectorPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return SetestablishmentfromconnectorPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -2181,8 +2124,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of EstablishmentId</returns>
         public async System.Threading.Tasks.Task<EstablishmentId> SetestablishmentfromconnectorPostAsync(Setestablishmentfromconnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<EstablishmentId> vLocalVarResponse = await SetestablishmentfromconnectorPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await SetestablishmentfromconnectorPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -2215,8 +2157,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Groupe SetgroupPost(Setgroup body, int? xApiVersion, string xApiKey)
         {
              // This returns a single Groupe.
-             var vControl = SetgroupPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return SetgroupPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -2247,8 +2188,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Groupe</returns>
         public async System.Threading.Tasks.Task<Groupe> SetgroupPostAsync(Setgroup body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Groupe> vLocalVarResponse = await SetgroupPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await SetgroupPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -2281,8 +2221,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public ParticipantId SetparticipantPost(Setparticipant body, int? xApiVersion, string xApiKey)
         {
              // The ParticipantId in the reply is returned.
-             var vControl = SetparticipantPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return SetparticipantPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -2313,8 +2252,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of ParticipantId</returns>
         public async System.Threading.Tasks.Task<ParticipantId> SetparticipantPostAsync(Setparticipant body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ParticipantId> vLocalVarResponse = await SetparticipantPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await SetparticipantPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -2347,8 +2285,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public Service SetservicePost(Setservice body, int? xApiVersion, string xApiKey)
         {
              // This returns a single Service.
-             var vControl = SetservicePostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return SetservicePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -2379,8 +2316,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of Service</returns>
         public async System.Threading.Tasks.Task<Service> SetservicePostAsync(Setservice body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Service> vLocalVarResponse = await SetservicePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await SetservicePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -2413,8 +2349,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public User SetuserPost(Setuser body, int? xApiVersion, string xApiKey)
         {
              // The User in the reply is returned.
-             var vControl = SetuserPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return SetuserPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -2445,8 +2380,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of User</returns>
         public async System.Threading.Tasks.Task<User> SetuserPostAsync(Setuser body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<User> vLocalVarResponse = await SetuserPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await SetuserPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>
@@ -2479,8 +2413,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         public UserRights SetuserpermissionPost(Setuserpermission body, int? xApiVersion, string xApiKey)
         {
              // The UserRights in the reply is returned.
-             var vControl = SetuserpermissionPostWithHttpInfo(body, xApiVersion, xApiKey);
-             return vControl.Data;
+             return SetuserpermissionPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
         
         /// <summary>
@@ -2511,8 +2444,7 @@ namespace LibApiSOLBEMEX.Api.Admin
         /// <returns>Task of UserRights</returns>
         public async System.Threading.Tasks.Task<UserRights> SetuserpermissionPostAsync(Setuserpermission body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<UserRights> vLocalVarResponse = await SetuserpermissionPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return vLocalVarResponse.Data;
+            return (await SetuserpermissionPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
         }
         
         /// <summary>

@@ -36,8 +36,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         {
             // The blocking wrapper hands back only the deserialized body. Use the WithHttpInfo
             // form when the status code or headers are needed.
-            Client.Common.ApiResponse<CommonConnectorApi.Model.AvailableStatus> localVarResponse = GethealthCheckPostWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GethealthCheckPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -67,8 +66,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         {
             // Returns the body only. Header values stay reachable through
             // GethealthCheckPostAsyncWithHttpInfo.
-            Client.Common.ApiResponse<CommonConnectorApi.Model.AvailableStatus> localVarResponse = await GethealthCheckPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GethealthCheckPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
 
         }
 
@@ -130,8 +128,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         {
             // Returns the deserialized Application as it comes from the response body. This method
             // does not read the X-Auth-Token header or touch Configuration.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.Application> localVarResponse = await BotloginPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await BotloginPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -159,8 +156,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         {
             // Returns the Establisment body. Any headers on the response are available only from
             // the WithHttpInfo form.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.Establisment> localVarResponse = BotworkestablishementPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return BotworkestablishementPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -188,8 +184,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         {
             // Async counterpart of BotworkestablishementPost. It awaits the WithHttpInfo form and
             // unwraps Data.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.Establisment> localVarResponse = await BotworkestablishementPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await BotworkestablishementPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -214,8 +209,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         public LibApiSOLBEMEX.Model.Auth.Establisment ChangeestablishementPost(LibApiSOLBEMEX.Model.Auth.Changeestablishement body, int? xApiVersion, string xApiKey)
         {
             // Switches the working site and returns the Establisment sent back by the service.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.Establisment> localVarResponse = ChangeestablishementPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return ChangeestablishementPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
 
@@ -243,8 +237,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Auth.Establisment> ChangeestablishementPostAsync(LibApiSOLBEMEX.Model.Auth.Changeestablishement body, int? xApiVersion, string xApiKey)
         {
             // Async counterpart of ChangeestablishementPost. It unwraps Data after awaiting.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.Establisment> localVarResponse = await ChangeestablishementPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await ChangeestablishementPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -264,8 +257,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         public LibApiSOLBEMEX.Model.Auth.UpdPassword ChangepasswordPost(LibApiSOLBEMEX.Model.Auth.Changepassword body, int? xApiVersion, string xApiKey)
         {
             // Returns the UpdPassword body produced by the changepassword route.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.UpdPassword> localVarResponse = ChangepasswordPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return ChangepasswordPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -285,8 +277,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Auth.UpdPassword> ChangepasswordPostAsync(LibApiSOLBEMEX.Model.Auth.Changepassword body, int? xApiVersion, string xApiKey)
         {
             // Async counterpart of ChangepasswordPost.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.UpdPassword> localVarResponse = await ChangepasswordPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await ChangepasswordPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -310,8 +301,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         {
             // Returns the User body as it is. Per the summary, a blocked user comes back without
             // an Id, so callers should check Id before treating the login as accepted.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.User> localVarResponse = LoginPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return LoginPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -337,8 +327,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         {
             // Async counterpart of LoginPost. A blocked user is returned the same way, without an
             // Id.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.User> localVarResponse = await LoginPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await LoginPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -393,8 +382,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         {
             // Returns the deserialized UserEsta only. Header values are available through
             // LoginusersitePostAsyncWithHttpInfo.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.UserEsta> localVarResponse = await LoginusersitePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await LoginusersitePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -519,8 +507,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         public LibApiSOLBEMEX.Model.Auth.UserEsta ValidateresetpasswordPost(LibApiSOLBEMEX.Model.Auth.Validateresetpassword body, int? xApiVersion, string xApiKey)
         {
             // Returns the UserEsta body of the validateresetpassword route.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.UserEsta> localVarResponse = ValidateresetpasswordPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return ValidateresetpasswordPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -540,8 +527,7 @@ namespace LibApiSOLBEMEX.Api.Auth
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Auth.UserEsta> ValidateresetpasswordPostAsync(LibApiSOLBEMEX.Model.Auth.Validateresetpassword body, int? xApiVersion, string xApiKey)
         {
             // Async counterpart of ValidateresetpasswordPost.
-            Client.Common.ApiResponse<LibApiSOLBEMEX.Model.Auth.UserEsta> localVarResponse = await ValidateresetpasswordPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await ValidateresetpasswordPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 

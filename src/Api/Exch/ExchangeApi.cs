@@ -47,8 +47,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         {
             // Only the deserialized body is returned. Status code and headers are dropped here, so
             // callers who need them must use the WithHttpInfo variant.
-            ApiResponse<IdAnpStateUri> localVarResponse = SetextanimationplacewithtextidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetextanimationplacewithtextidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -93,8 +92,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         {
             // Awaits the full response, then discards everything except Data, the same as the
             // synchronous wrapper.
-            ApiResponse<IdAnpStateUri> localVarResponse = await SetextanimationplacewithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetextanimationplacewithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -134,8 +132,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         {
             // The health check result is returned without its HTTP status. Use the WithHttpInfo
             // variant if the status code matters.
-            ApiResponse<CommonConnectorApi.Model.AvailableStatus> localVarResponse = GethealthCheckPostWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GethealthCheckPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -166,8 +163,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of CommonConnectorApi.Model.AvailableStatus</returns>
         public async System.Threading.Tasks.Task<CommonConnectorApi.Model.AvailableStatus > GethealthCheckPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<CommonConnectorApi.Model.AvailableStatus> localVarResponse = await GethealthCheckPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GethealthCheckPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
 
         }
 
@@ -198,8 +194,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         public AppConnectors GetappconnectorsPost(int? xApiVersion, string xApiKey)
         {
             // Returns Data only. Status and headers are not available to the caller.
-            ApiResponse<AppConnectors> localVarResponse = GetappconnectorsPostWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetappconnectorsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -230,8 +225,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of AppConnectors</returns>
         public async System.Threading.Tasks.Task<AppConnectors> GetappconnectorsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AppConnectors> localVarResponse = await GetappconnectorsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetappconnectorsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
 
         }
 
@@ -265,8 +259,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         {
             // Returns Data only. The language or filter carried in body is applied by the service,
             // not by this client.
-            ApiResponse<AppConnectors> localVarResponse = GetAllconnectorsPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetAllconnectorsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -299,8 +292,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of AppConnectors</returns>
         public async System.Threading.Tasks.Task<AppConnectors> GetAllconnectorsPostAsync(GetWithLang body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<AppConnectors> localVarResponse = await GetAllconnectorsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetAllconnectorsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -334,8 +326,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="Connectors"/></returns>
         public Connectors GetconnectorsPost(GetWithLang body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Connectors> localVarResponse = GetconnectorsPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetconnectorsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -367,8 +358,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of Connectors</returns>
         public async System.Threading.Tasks.Task<Connectors> GetconnectorsPostAsync(GetWithLang body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Connectors> localVarResponse = await GetconnectorsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetconnectorsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -400,8 +390,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="Services"/></returns>
         public Services GetServicesPost(IdConnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Services> localVarResponse = GetServicesPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetServicesPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -434,8 +423,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of Services</returns>
         public async System.Threading.Tasks.Task<Services> GetServicesPostAsync(IdConnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Services> localVarResponse = await GetServicesPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetServicesPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -468,8 +456,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="DefaultService"/></returns>
         public DefaultService GetDefaultServicePost(IdConnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<DefaultService> localVarResponse = GetDefaultServicePostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetDefaultServicePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -501,8 +488,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of DefaultService</returns>
         public async System.Threading.Tasks.Task<DefaultService> GetDefaultServicePostAsync(IdConnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<DefaultService> localVarResponse = await GetDefaultServicePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetDefaultServicePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -535,8 +521,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="Jobs"/></returns>
         public Jobs GetJobsPost(GetWithLang body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Jobs> localVarResponse = GetJobsPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetJobsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -567,8 +552,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of Jobs</returns>
         public async System.Threading.Tasks.Task<Jobs > GetJobsPostAsync(GetWithLang body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<Jobs> localVarResponse = await GetJobsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetJobsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -599,8 +583,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="EstablishmentsLight"/></returns>
         public EstablishmentsLight GetAllEstablishmentsPost(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<EstablishmentsLight> localVarResponse = GetAllEstablishmentsPostWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetAllEstablishmentsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -632,8 +615,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of EstablishmentsLight</returns>
         public async System.Threading.Tasks.Task<EstablishmentsLight> GetAllEstablishmentsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<EstablishmentsLight> localVarResponse = await GetAllEstablishmentsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetAllEstablishmentsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
 
         }
 
@@ -665,8 +647,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="EstaId"/></returns>
         public EstaId GetestablishmentfromexternalidPost(Getestablishmentfromexternalid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<EstaId> localVarResponse = GetestablishmentfromexternalidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetestablishmentfromexternalidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -681,8 +662,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         {
             // The text-id variant differs from the plain one only in the body type. Both go
             // through the same path shown below.
-            ApiResponse<EstaId> localVarResponse = GetestablishmentfromexternalidwithtextidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetestablishmentfromexternalidwithtextidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -733,8 +713,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of EstaId</returns>
         public async System.Threading.Tasks.Task<EstaId> GetestablishmentfromexternalidPostAsync(Getestablishmentfromexternalid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<EstaId> localVarResponse = await GetestablishmentfromexternalidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetestablishmentfromexternalidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -749,8 +728,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         public async System.Threading.Tasks.Task<EstaId> GetestablishmentfromexternalidwithtextidPostAsync(Getestablishmentfromexternalidwithtextid body, int? xApiVersion, string xApiKey)
         {
             // Async wrapper for the text-id lookup. It returns Data only.
-            ApiResponse<EstaId> localVarResponse = await GetestablishmentfromexternalidwithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetestablishmentfromexternalidwithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -801,8 +779,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="ParticipantConnectors"/></returns>
         public ParticipantConnectors GetparticipantconnectorsPost(Getparticipantconnectors body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ParticipantConnectors> localVarResponse = GetparticipantconnectorsPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetparticipantconnectorsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -835,8 +812,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of ParticipantConnectors</returns>
         public async System.Threading.Tasks.Task<ParticipantConnectors> GetparticipantconnectorsPostAsync(Getparticipantconnectors body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ParticipantConnectors> localVarResponse = await GetparticipantconnectorsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetparticipantconnectorsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -868,8 +844,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="PartExtEstaId"/></returns>
         public PartExtEstaId GetparticipantfromexternalidPost(Getparticipantfromexternalid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<PartExtEstaId> localVarResponse = GetparticipantfromexternalidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetparticipantfromexternalidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -900,8 +875,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of PartExtEstaId</returns>
         public async System.Threading.Tasks.Task<PartExtEstaId> GetparticipantfromexternalidPostAsync(Getparticipantfromexternalid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<PartExtEstaId> localVarResponse = await GetparticipantfromexternalidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetparticipantfromexternalidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -933,8 +907,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="ServiceId"/></returns>
         public ServiceId GetservicefromexternalidPost(Getservicefromexternalid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ServiceId> localVarResponse = GetservicefromexternalidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetservicefromexternalidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -965,8 +938,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of ServiceId</returns>
         public async System.Threading.Tasks.Task<ServiceId> GetservicefromexternalidPostAsync(Getservicefromexternalid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ServiceId> localVarResponse = await GetservicefromexternalidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetservicefromexternalidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -998,8 +970,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="StaffConnectors"/></returns>
         public StaffConnectors GetstaffconnectorsPost(Getstaffconnectors body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<StaffConnectors> localVarResponse = GetstaffconnectorsPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetstaffconnectorsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1031,8 +1002,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of StaffConnectors</returns>
         public async System.Threading.Tasks.Task<StaffConnectors> GetstaffconnectorsPostAsync(Getstaffconnectors body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<StaffConnectors> localVarResponse = await GetstaffconnectorsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetstaffconnectorsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1064,8 +1034,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="StaffExtEstaId"/></returns>
         public StaffExtEstaId GetstafffromexternalidPost(Getstafffromexternalid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<StaffExtEstaId> localVarResponse = GetstafffromexternalidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetstafffromexternalidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1096,8 +1065,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of StaffExtEstaId</returns>
         public async System.Threading.Tasks.Task<StaffExtEstaId> GetstafffromexternalidPostAsync(Getstafffromexternalid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<StaffExtEstaId> localVarResponse = await GetstafffromexternalidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await GetstafffromexternalidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1129,8 +1097,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdConnectors"/></returns>
         public IdConnectors SetConfConnectorEstablishmentPost(SetconfconnectorEstablishment body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdConnectors> localVarResponse = SetConfConnectorEstablishmentPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetConfConnectorEstablishmentPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1164,8 +1131,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdConnectors</returns>
         public async System.Threading.Tasks.Task<IdConnectors> SetConfConnectorEstablishmentPostAsync(SetconfconnectorEstablishment body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdConnectors> localVarResponse = await SetConfConnectorEstablishmentPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetConfConnectorEstablishmentPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1198,8 +1164,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="ConnectorId"/></returns>
         public ConnectorId SetConfConnectorPost(SetConfConnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ConnectorId> localVarResponse = SetConfConnectorPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetConfConnectorPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1232,8 +1197,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of ConnectorId</returns>
         public async System.Threading.Tasks.Task<ConnectorId> SetConfConnectorPostAsync(SetConfConnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ConnectorId> localVarResponse = await SetConfConnectorPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetConfConnectorPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1265,8 +1229,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdPartState"/></returns>
         public IdPartState SetextparticipantPost(Setextparticipant body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdPartState> localVarResponse = SetextparticipantPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetextparticipantPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1299,8 +1262,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdPartState</returns>
         public async System.Threading.Tasks.Task<IdPartState> SetextparticipantPostAsync(Setextparticipant body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdPartState> localVarResponse = await SetextparticipantPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetextparticipantPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1332,8 +1294,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdPartStateUri"/></returns>
         public IdPartStateUri SetextparticipantwithtextidPost(Setextparticipantwithtextid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdPartStateUri> localVarResponse = SetextparticipantwithtextidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetextparticipantwithtextidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1365,8 +1326,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdPartStateUri</returns>
         public async System.Threading.Tasks.Task<IdPartStateUri> SetextparticipantwithtextidPostAsync(Setextparticipantwithtextid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdPartStateUri> localVarResponse = await SetextparticipantwithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetextparticipantwithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1398,8 +1358,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdServState"/></returns>
         public IdServState SetextservicePost(Setextservice body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdServState> localVarResponse = SetextservicePostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetextservicePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1432,8 +1391,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdServState</returns>
         public async System.Threading.Tasks.Task<IdServState> SetextservicePostAsync(Setextservice body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdServState> localVarResponse = await SetextservicePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetextservicePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1465,8 +1423,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdServStateUri"/></returns>
         public IdServStateUri SetextservicewithtextidPost(Setextservicewithtextid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdServStateUri> localVarResponse = SetextservicewithtextidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetextservicewithtextidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1498,8 +1455,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdServStateUri</returns>
         public async System.Threading.Tasks.Task<IdServStateUri> SetextservicewithtextidPostAsync(Setextservicewithtextid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdServStateUri> localVarResponse = await SetextservicewithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetextservicewithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1531,8 +1487,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdStafState"/></returns>
         public IdStafState SetextstaffPost(Setextstaff body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdStafState> localVarResponse = SetextstaffPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetextstaffPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1565,8 +1520,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdStafState</returns>
         public async System.Threading.Tasks.Task<IdStafState> SetextstaffPostAsync(Setextstaff body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdStafState> localVarResponse = await SetextstaffPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetextstaffPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1598,8 +1552,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdStafStateUri"/></returns>
         public IdStafStateUri SetextstaffwithtextidPost(Setextstaffwithtextid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdStafStateUri> localVarResponse = SetextstaffwithtextidPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetextstaffwithtextidPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1631,8 +1584,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdStafStateUri</returns>
         public async System.Threading.Tasks.Task<IdStafStateUri> SetextstaffwithtextidPostAsync(Setextstaffwithtextid body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdStafStateUri> localVarResponse = await SetextstaffwithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetextstaffwithtextidPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1664,8 +1616,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="ConnectorIds"/></returns>
         public ConnectorIds SetlastschedulePost(Setlastschedule body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ConnectorIds> localVarResponse = SetlastschedulePostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetlastschedulePostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1698,8 +1649,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of ConnectorIds</returns>
         public async System.Threading.Tasks.Task<ConnectorIds> SetlastschedulePostAsync(Setlastschedule body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<ConnectorIds> localVarResponse = await SetlastschedulePostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetlastschedulePostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1731,8 +1681,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdParticipantConnector"/></returns>
         public IdParticipantConnector SetparticipantparamconnectorPost(Setparticipantparamconnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdParticipantConnector> localVarResponse = SetparticipantparamconnectorPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetparticipantparamconnectorPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1765,8 +1714,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdParticipantConnector</returns>
         public async System.Threading.Tasks.Task<IdParticipantConnector> SetparticipantparamconnectorPostAsync(Setparticipantparamconnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdParticipantConnector> localVarResponse = await SetparticipantparamconnectorPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetparticipantparamconnectorPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1798,8 +1746,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdStafConnector"/></returns>
         public IdStafConnector SetstafparamconnectorPost(Setstafparamconnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdStafConnector> localVarResponse = SetstafparamconnectorPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetstafparamconnectorPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1832,8 +1779,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdStafConnector</returns>
         public async System.Threading.Tasks.Task<IdStafConnector> SetstafparamconnectorPostAsync(Setstafparamconnector body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdStafConnector> localVarResponse = await SetstafparamconnectorPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetstafparamconnectorPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -1865,8 +1811,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns><see cref="IdTrace"/></returns>
         public IdTrace SetTraceConnecteurPost(Trace body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdTrace> localVarResponse = SetTraceConnecteurPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return SetTraceConnecteurPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <summary>
@@ -1899,8 +1844,7 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>Task of IdTrace</returns>
         public async System.Threading.Tasks.Task<IdTrace> SetTraceConnecteurPostAsync(Trace body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<IdTrace> localVarResponse = await SetTraceConnecteurPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return (await SetTraceConnecteurPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 

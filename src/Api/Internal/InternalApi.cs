@@ -77,11 +77,10 @@ namespace LibApiSOLBEMEX.Api.Internal
             // The async form awaits the HttpInfo variant and returns only Data, so status and
             // headers are dropped here. Callers that need them must call the WithHttpInfo form
             // directly.
-            ApiResponse<CommonConnectorApi.Model.AvailableStatus> response = await GethealthCheckPostAsyncWithHttpInfo(xApiVersion, xApiKey);
             // Data is returned as MakeResponse produced it, with no null check. An empty or
             // unreadable body therefore reaches the caller as whatever MakeResponse leaves in
             // Data.
-            return response.Data;
+            return (await GethealthCheckPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
 
         }
 
@@ -147,8 +146,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         {
             // Awaiting inside an async method means a failure surfaces as a faulted task, not as a
             // throw at the call site.
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Contracts> response = await GetcontractPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetcontractPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -210,8 +208,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of CustomActivityList</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.CustomActivityList> GetcustomactivitiesPostAsync(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.CustomActivityList> response = await GetcustomactivitiesPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetcustomactivitiesPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -239,8 +236,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Establishment</returns>
         public LibApiSOLBEMEX.Model.Internal.Establishment GetestablishmentPost(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Establishment> localVarResponse = GetestablishmentPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetestablishmentPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -269,8 +265,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of Establishment</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.Establishment> GetestablishmentPostAsync(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Establishment> response = await GetestablishmentPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetestablishmentPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -298,8 +293,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>AllEstablishmentsExceptOne</returns>
         public LibApiSOLBEMEX.Model.Internal.AllEstablishmentsExceptOne GetestablishmentsPost(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.AllEstablishmentsExceptOne> localVarResponse = GetestablishmentsPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetestablishmentsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -327,8 +321,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of AllEstablishmentsExceptOne</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.AllEstablishmentsExceptOne> GetestablishmentsPostAsync(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.AllEstablishmentsExceptOne> response = await GetestablishmentsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetestablishmentsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -356,8 +349,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Jobs</returns>
         public LibApiSOLBEMEX.Model.Internal.Jobs GetjobsPost(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Jobs> localVarResponse = GetjobsPostWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetjobsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -385,8 +377,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of Jobs</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.Jobs> GetjobsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Jobs> response = await GetjobsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetjobsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
 
         }
 
@@ -415,8 +406,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>AllAccess</returns>
         public LibApiSOLBEMEX.Model.Internal.AllAccess GetlistaccessPost(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.AllAccess> localVarResponse = GetlistaccessPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetlistaccessPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -443,8 +433,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of AllAccess</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.AllAccess> GetlistaccessPostAsync(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.AllAccess> response = await GetlistaccessPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetlistaccessPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -472,8 +461,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Participants</returns>
         public LibApiSOLBEMEX.Model.Internal.Participants GetlistparticipantsPost(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Participants> localVarResponse = GetlistparticipantsPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetlistparticipantsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -501,8 +489,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of Participants</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.Participants> GetlistparticipantsPostAsync(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Participants> response = await GetlistparticipantsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetlistparticipantsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -530,8 +517,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Staffs</returns>
         public LibApiSOLBEMEX.Model.Internal.Staffs GetliststaffsPost(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Staffs> localVarResponse = GetliststaffsPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetliststaffsPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -558,8 +544,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of Staffs</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.Staffs> GetliststaffsPostAsync(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Staffs> response = await GetliststaffsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetliststaffsPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -587,8 +572,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>AllOffers</returns>
         public LibApiSOLBEMEX.Model.Internal.AllOffers GetoffersPost(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.AllOffers> localVarResponse = GetoffersPostWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetoffersPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -615,8 +599,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of AllOffers</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.AllOffers> GetoffersPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.AllOffers> response = await GetoffersPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetoffersPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
 
         }
 
@@ -644,8 +627,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Participant</returns>
         public LibApiSOLBEMEX.Model.Internal.Participant GetparticipantPost(LibApiSOLBEMEX.Model.Internal.ParticipantId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Participant> localVarResponse = GetparticipantPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetparticipantPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -673,8 +655,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of Participant</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.Participant> GetparticipantPostAsync(LibApiSOLBEMEX.Model.Internal.ParticipantId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Participant> response = await GetparticipantPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetparticipantPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -702,8 +683,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Services</returns>
         public LibApiSOLBEMEX.Model.Internal.Services GetservicesPost(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Services> localVarResponse = GetservicesPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetservicesPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -731,8 +711,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of Services</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.Services> GetservicesPostAsync(LibApiSOLBEMEX.Model.Internal.EstablishmentId body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.Services> response = await GetservicesPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetservicesPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
@@ -761,8 +740,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>UnassociatedEstablishments</returns>
         public LibApiSOLBEMEX.Model.Internal.UnassociatedEstablishments GetunassociatedestablishmentsPost(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.UnassociatedEstablishments> localVarResponse = GetunassociatedestablishmentsPostWithHttpInfo(xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return GetunassociatedestablishmentsPostWithHttpInfo(xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -789,8 +767,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of UnassociatedEstablishments</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.UnassociatedEstablishments> GetunassociatedestablishmentsPostAsync(int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.UnassociatedEstablishments> response = await GetunassociatedestablishmentsPostAsyncWithHttpInfo(xApiVersion, xApiKey);
-            return response.Data;
+            return (await GetunassociatedestablishmentsPostAsyncWithHttpInfo(xApiVersion, xApiKey)).Data;
 
         }
 
@@ -818,8 +795,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>User</returns>
         public LibApiSOLBEMEX.Model.Internal.User LoginPost(LibApiSOLBEMEX.Model.Internal.Login body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.User> localVarResponse = LoginPostWithHttpInfo(body, xApiVersion, xApiKey);
-            return localVarResponse.Data;
+            return LoginPostWithHttpInfo(body, xApiVersion, xApiKey).Data;
         }
 
         /// <exception cref="LibApiSOLBEMEX.Client.Common.ApiException">Thrown when fails to make API call</exception>
@@ -852,8 +828,7 @@ namespace LibApiSOLBEMEX.Api.Internal
         /// <returns>Task of User</returns>
         public async System.Threading.Tasks.Task<LibApiSOLBEMEX.Model.Internal.User> LoginPostAsync(LibApiSOLBEMEX.Model.Internal.Login body, int? xApiVersion, string xApiKey)
         {
-            ApiResponse<LibApiSOLBEMEX.Model.Internal.User> response = await LoginPostAsyncWithHttpInfo(body, xApiVersion, xApiKey);
-            return response.Data;
+            return (await LoginPostAsyncWithHttpInfo(body, xApiVersion, xApiKey)).Data;
 
         }
 
