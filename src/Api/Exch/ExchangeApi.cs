@@ -469,9 +469,9 @@ namespace LibApiSOLBEMEX.Api.Exch
         /// <returns>ApiResponse of DefaultService</returns>
         public ApiResponse<DefaultService> GetDefaultServicePostWithHttpInfo(IdConnector body, int? xApiVersion, string xApiKey)
         {
-            var path_ = "/GetDefaultService";
+            var localVarPath = "/GetDefaultService";
             // The path keeps its mixed case, "/GetDefaultService". It is sent exactly as written.
-            ParamsCall cparam = PrepareCall(path_, body, xApiVersion, xApiKey, true, true);
+            ParamsCall cparam = PrepareCall(localVarPath, body, xApiVersion, xApiKey, true, true);
 
             IRestResponse localVarResponse = (IRestResponse) Configuration.ApiClient.CallApi(cparam);
 
