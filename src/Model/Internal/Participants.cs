@@ -71,7 +71,7 @@ namespace LibApiSOLBEMEX.Model.Internal
             // List<T> inherits Object.Equals, so this is reference equality. Two lists with the
             // same participants in the same order still compare unequal unless they are the same
             // instance.
-            return true && base.Equals(input);
+            return base.Equals(input);
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace LibApiSOLBEMEX.Model.Internal
 
             // This is Object.Equals, so only the same instance compares equal. Element contents
             // are not compared.
-            return true && base.Equals(input);
+            return base.Equals(input);
         }
 
         /// <summary>
