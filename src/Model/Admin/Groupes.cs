@@ -84,8 +84,7 @@ namespace LibApiSOLBEMEX.Model.Admin
             unchecked // Overflow is fine, just wrap
             {
                 // The hash comes straight from the List base and adds nothing of its own.
-                int hashCode = base.GetHashCode();
-                return hashCode;
+                return base.GetHashCode();
             }
         }
 

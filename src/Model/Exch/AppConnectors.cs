@@ -66,8 +66,7 @@ namespace LibApiSOLBEMEX.Model.Exch
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            int hashCode = base.GetHashCode();
-                return hashCode;
+            return base.GetHashCode();
         }
 
         /// <summary>

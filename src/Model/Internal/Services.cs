@@ -74,8 +74,7 @@ namespace LibApiSOLBEMEX.Model.Internal
             {
                 // Reference-based hash, consistent with the reference equality above; the
                 // unchecked block has no effect here.
-                var hashCode = base.GetHashCode();
-                return hashCode;
+                return base.GetHashCode();
             }
         }
 

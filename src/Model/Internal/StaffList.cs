@@ -87,8 +87,7 @@ namespace LibApiSOLBEMEX.Model.Internal
             {
                 // This is the base object hash of this instance, matching the reference-based
                 // Equals above.
-                int hashCode = base.GetHashCode();
-                return hashCode;
+                return base.GetHashCode();
             }
         }
 

@@ -85,8 +85,7 @@ namespace LibApiSOLBEMEX.Model.Internal
             {
                 // This matches the reference-based Equals: the hash is per instance, not per
                 // content.
-                int hashCode = base.GetHashCode();
-                return hashCode;
+                return base.GetHashCode();
             }
         }
 

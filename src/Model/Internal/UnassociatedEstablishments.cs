@@ -69,8 +69,7 @@ namespace LibApiSOLBEMEX.Model.Internal
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            int hashCode = base.GetHashCode();
-                return hashCode;
+            return base.GetHashCode();
         }
 
         /// <summary>
